@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using DevExpress.XtraEditors;
 using OBSARIO.Common;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using OBSARIO.DataConnection;
 using OBSARIO.Enterprise.UControl;
 using Novacode;
 using DevExpress.XtraEditors;

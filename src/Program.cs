@@ -252,6 +252,10 @@ namespace OBSARIO
                 {
                     // MainModule throws for processes this user may not inspect (system or
                     // elevated ones); the empty catch skips them.
+                    // Under Mono a kernel thread's module is a bare name, which FileInfo would
+                    // place in the current folder; only a full path names a folder.
+                    if (!Path.IsPathRooted(p.MainModule.FileName))
+                        continue;
                     string subpath = new System.IO.FileInfo(p.MainModule.FileName).DirectoryName;
                     if (applicationPath == subpath)
                         appCount++;

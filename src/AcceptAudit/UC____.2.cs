@@ -1,7 +1,5 @@
 namespace OBSARIO.AcceptAudit
 {
-    using OBSARIO.NetworkLibrary;
-    using OBSARIO.ProductQualityPlatform;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraBars;

@@ -3,26 +3,19 @@ using System.Xml.XPath;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using OBSARIO.Workingday;
 using System.Security;
 using System.Security.Policy;
 using OBSARIO.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.PdfViewer.Exceptions;
-using DevExpress.XtraGrid.Scrolling;
 using System.Security.Cryptography;
-using DevExpress.XtraGrid.Registrator;
-using OBSARIO.InputSearch;
 using System.Diagnostics.Eventing;
 using DevExpress.XtraBars;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPdfViewer;
 using System.Xml.Schema;
 using DevExpress.XtraBars.Docking;
 using System.Timers;
-using OBSARIO.AcceptAudit.模板;
 namespace OBSARIO.AcceptAudit
 {
     public partial class UC受理审核 : DevExpress.XtraEditors.XtraUserControl

@@ -14,7 +14,7 @@ namespace OBSARIO.Common
             InitializeComponent();
 
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Icon = Common.Program.APPICON;
+            this.Icon = Program.APPICON;
         }
 
         /// <summary>

@@ -11,21 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 namespace OBSARIO.Common
 {
     /// <summary>
-    /// The values are distinct bits so any set of buttons can be combined. The designer edits the
-    /// property through the drop-down editor below.
-    /// </summary>
-    [Flags, Editor(typeof(表格工具栏Editor), typeof(System.Drawing.Design.UITypeEditor))]
-    public enum 表格工具栏 : int
-    {
-        新增 = 1,
-        上方插入行 = 2,
-        下方插入行 = 4,
-        向上移动 = 8,
-        向下移动 = 16,
-        删除 = 32
-    }
-
-    /// <summary>
     /// 表格工具栏目
     /// </summary>
     public class UC表格工具 : DevExpress.XtraEditors.XtraUserControl

@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using OBSARIO.Enterprise.Forms;
 using OBSARIO.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using OBSARIO.Enterprise.SQLSetting;
 
 namespace OBSARIO.Enterprise.UControl
 {
@@ -549,6 +547,64 @@ namespace OBSARIO.Enterprise.UControl
             // above is null until it runs, so any constructor code that reads or sets a control
             // belongs after this call.
             InitializeComponent();
+        }
+
+        private string guidStr = "";
+
+        /// <summary>
+        /// 数据集的 guid，也用作两个多附件上传控件的附件目录名。
+        /// </summary>
+        public string SetGuidStr
+        {
+            get { return guidStr; }
+            set
+            {
+                guidStr = value;
+                if (uC多附件上传1 != null)
+                {
+                    uC多附件上传1.SetGuidStr = value;
+                }
+                if (uC多附件上传2 != null)
+                {
+                    uC多附件上传2.SetGuidStr = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 申请表 Word 版是否已上传。
+        /// </summary>
+        public bool IsExistWordFile
+        {
+            get { return isExistWordFile; }
+        }
+
+        /// <summary>
+        /// 申请表扫描版（PDF）是否已上传。
+        /// </summary>
+        public bool IsExistPDFFile
+        {
+            get { return isExistPDFFile; }
+        }
+
+        public DataSet SetDetailTables
+        {
+            set { throw new System.NotImplementedException(); }
+        }
+
+        public DataSet GetDetailTables
+        {
+            get { throw new System.NotImplementedException(); }
+        }
+
+        public string GetUnitName()
+        {
+            throw new System.NotImplementedException();
+        }
+
+        public void RemoveDataToEmpty()
+        {
+            throw new System.NotImplementedException();
         }
     }
 }

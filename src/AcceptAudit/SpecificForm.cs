@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPdfViewer;
 using DevExpress.XtraTab;
 using NPOI.HSSF.UserModel;
@@ -23,7 +22,7 @@ namespace OBSARIO.AcceptAudit
 	/// Detail screen pairing the stage-completion list with the selected unit's application PDF and
 	/// the five stage pages.
 	/// </summary>
-	public class AcceptAuditDetail : XtraForm
+	public class SpecificForm : XtraForm
 	{
 		private string detailGuid;
 
@@ -241,7 +240,7 @@ namespace OBSARIO.AcceptAudit
 			}
 		}
 
-		public AcceptAuditDetail()
+		public SpecificForm()
 		{
 			this.InitializeComponent();
 			base.Icon = Program.APPICON;
@@ -296,6 +295,14 @@ namespace OBSARIO.AcceptAudit
 			// The window is maximized on load, which overrides the designer's centered start
 			// position.
 			base.WindowState = FormWindowState.Maximized;
+			this.SetData();
+		}
+
+		/// <summary>
+		/// 按 DetailGuid 载入该单位的数据（已打开的窗体换单位时由主窗体调用）。
+		/// </summary>
+		public void SetData()
+		{
 			this.GridControlBind(this.detailGuid);
 			this.DataBind(this.detailGuid);
 		}
@@ -382,7 +389,7 @@ namespace OBSARIO.AcceptAudit
 
 		private void InitializeComponent()
 		{
-			ComponentResourceManager components = new ComponentResourceManager(typeof(AcceptAuditDetail));
+			ComponentResourceManager components = new ComponentResourceManager(typeof(SpecificForm));
 			this.计划草案 = new XtraTabControl();
 			this.xtraTabPage1 = new XtraTabPage();
 			this.groupControl9 = new GroupControl();
@@ -1369,7 +1376,7 @@ namespace OBSARIO.AcceptAudit
 			base.Controls.Add(this.splitterControl1);
 			base.Controls.Add(this.gridControl5);
 			base.Controls.Add(this.flowLayoutPanel1);
-			base.Name = "AcceptAuditDetail";
+			base.Name = "SpecificForm";
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "申报详细信息";
 			base.Load += new EventHandler(this.AcceptAuditDetail_Load);
