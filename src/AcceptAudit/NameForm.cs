@@ -67,16 +67,13 @@ namespace OBSARIO.AcceptAudit
                 XtraMessageBox.Show("请输入" + this.labelControl名称.Text.TrimEnd('：'), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            dbHelper.BegionTransaction();
             try
             {
                 dbHelper.ExecuteNonQuery(" DELETE FROM RoleTable ");
                 dbHelper.ExecuteNonQuery(" INSERT INTO RoleTable (单位名称) VALUES (@name) ", new SQLiteParameter("@name", name));
-                dbHelper.Commit();
             }
             catch (Exception ex)
             {
-                dbHelper.RollBack();
                 XtraMessageBox.Show("保存失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }

@@ -436,7 +436,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 t.MultiSelect = optionsSelection.MultiSelect;
                 t.AutoSizeRowsMode = optionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
                 if (appearance.Row.Font != null) t.DefaultCellStyle.Font = appearance.Row.Font;
-                if (appearance.HeaderPanel.Font != null) t.ColumnHeadersDefaultCellStyle.Font = appearance.HeaderPanel.Font;
+                t.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
                 if (!string.IsNullOrEmpty(grid.DataMember) && dataSource is DataSet)
                     t.DataMember = grid.DataMember;
                 t.DataSource = dataSource;
