@@ -73,10 +73,10 @@ namespace DevExpress.XtraBars.Docking
         public DockVisibility Visibility
         {
             get { return visibility; }
-            set { visibility = value; Show(); }
+            set { visibility = value; ShowPanel(); }
         }
 
-        internal void Show()
+        internal void ShowPanel()
         {
             bool show = visibility != DockVisibility.Hidden;
             if (dock != DockingStyle.Float || DockedAsTabbedDocument)
@@ -139,7 +139,7 @@ namespace DevExpress.XtraBars.Docking
                     Form.Controls.Add(p);
                     p.BringToFront();
                 }
-                p.Show();
+                p.ShowPanel();
             }
         }
     }
