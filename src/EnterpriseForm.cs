@@ -51,9 +51,9 @@ namespace OBSARIO
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 
             //是否存在临时备份文件,存在则弹出还原页面
-            string path = enterprisePath + "\\TempFile\\temp.xml";
-            // A TempFile\temp.xml left in place is loaded on start-up. Its guid decides which
-            // annex folder the attachments come from.
+            string path = enterprisePath + "\\data.xml";
+            // The data.xml that 保存 writes is loaded on start-up. Its guid decides which annex
+            // folder the attachments come from.
             if (File.Exists(path))
             {
                 DataSet tempDataSet = new DataSet();
