@@ -125,13 +125,14 @@ namespace OBSARIO
             try
             {
                 // Export proceeds only when the control reports that both the Word and the PDF
-                // files exist. Otherwise it returns without showing a message.
+                // files exist. Otherwise the user is told which attachments are missing.
                 if (uC申报详细内容1.IsExistWordFile && uC申报详细内容1.IsExistPDFFile)
                 {
                     SaveDataFun();
                 }
                 else
                 {
+                    XtraMessageBox.Show("请先在“证明材料”中上传申请表的Word版和扫描版（PDF）！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }

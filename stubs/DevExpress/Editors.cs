@@ -679,7 +679,12 @@ namespace DevExpress.XtraEditors
             open.Click += (s, e) => ShowDropDown();
             box.Click += (s, e) => ShowDropDown();
             dropDown.Items.Add(new ToolStripControlHost(list) { AutoSize = false });
-            list.ItemCheck += (s, e) => BeginInvoke((Action)(() => { if (!showing) UserChanged(Joined()); box.Text = Convert.ToString(EditValue); }));
+            list.ItemCheck += (s, e) =>
+            {
+                if (showing) return;
+                UserChanged(Joined(e.Index, e.NewValue == CheckState.Checked));
+                box.Text = Convert.ToString(EditValue);
+            };
             Properties.Items.Changed += (s, e) => ShowItems();
             Host(box);
             Controls.Add(open);
@@ -689,11 +694,12 @@ namespace DevExpress.XtraEditors
 
         public override string Text { get { return box.Text; } set { EditValue = value; } }
 
-        string Joined()
+        /// <summary>The checked values, with item changing taking its new state.</summary>
+        string Joined(int changing, bool willBeChecked)
         {
             List<string> values = new List<string>();
             for (int i = 0; i < list.Items.Count; i++)
-                if (list.GetItemChecked(i)) values.Add(Convert.ToString(Properties.Items[i].Value));
+                if (i == changing ? willBeChecked : list.GetItemChecked(i)) values.Add(Convert.ToString(Properties.Items[i].Value));
             return string.Join(Properties.SeparatorChar + " ", values.ToArray());
         }
 

@@ -839,6 +839,11 @@ namespace OBSARIO.Enterprise.UControl
                 if (materials != null)
                 {
                     CopyRows(materials, proveMaterialTable);
+                    // 多附件上传控件各自保管自己的附件，这里只留附件框的
+                    foreach (DataRow row in proveMaterialTable.Select())
+                    {
+                        if (!slotMaterialIDs.ContainsValue(Convert.ToString(row["MaterialID"]))) proveMaterialTable.Rows.Remove(row);
+                    }
                     foreach (KeyValuePair<ButtonEdit, string> slot in slotMaterialIDs)
                     {
                         DataRow[] rows = proveMaterialTable.Select(string.Format("MaterialID='{0}'", slot.Value));
