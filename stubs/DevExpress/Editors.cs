@@ -819,7 +819,7 @@ namespace DevExpress.XtraEditors
                 Padding = new Padding(12);
                 TableLayoutPanel layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 1, Dock = DockStyle.Fill };
                 Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(480, 0), Margin = new Padding(0, 0, 0, 12) };
-                FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.LeftToRight, Anchor = AnchorStyles.Right };
+                FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.LeftToRight, WrapContents = false, Anchor = AnchorStyles.Right };
                 foreach (DialogResult r in Sets[buttons])
                 {
                     Button b = new Button { Text = Localizer.Active.GetLocalizedString(IdOf(r)), DialogResult = r, AutoSize = true, Name = r.ToString() };
