@@ -878,6 +878,8 @@ namespace OBSARIO
         /// <param name="tableSet">表格数据结合</param>
         private void Import上报实施任务结果(string guidStr, DataSet tableSet)
         {
+            // 数据包里的附件目录以包里的 guid 命名，按单位代码找到的 guid 可能与之不同
+            string packageGuid = guidStr;
             bool isAddHistory注册申报 = false;//如果是已经存在的 且 已接收注册材料  统计表（审查概况不在注册申报表不替换）
             string existsSql = string.Format(" SELECT 受审查单位名称 FROM ExaminationReport WHERE guid='{0}'", SqlText(guidStr));
             string existsUnitName = Convert.ToString(dbHelper.ExecuteScalar(existsSql));
@@ -967,7 +969,7 @@ namespace OBSARIO
                     }
                     string guid = guidStr;
                     string copyPath = annexPath + "\\" + guid;
-                    string zipPath = targetPath + "\\TempFile\\annex\\" + guid;
+                    string zipPath = targetPath + "\\TempFile\\annex\\" + packageGuid;
                     if (System.IO.Directory.Exists(copyPath))
                     {
                         System.IO.Directory.Delete(copyPath, true);

@@ -17,10 +17,16 @@ namespace OBSARIO.Tests
 
         public TestEnvironment()
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             DevExpress.XtraEditors.Controls.Localizer.Active = new OBSARIO.Enterprise.Common.ChineseLocaliser();
             Folder = Path.Combine(Path.GetTempPath(), "obsario-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Folder, "Data"));
+            // The folder is laid out as the program's own: Appinfo.xml, read from the current
+            // directory, and Data/obsario.dat.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Appinfo.xml"), Path.Combine(Folder, "Appinfo.xml"));
+            Directory.SetCurrentDirectory(Folder);
+            // Mono's file dialogs fall back to the desktop folder when the last folder they
+            // showed (a finished test's) is gone.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
             string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "obsario.sql"));
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(Folder, "Data", "obsario.dat")))
@@ -39,6 +45,14 @@ namespace OBSARIO.Tests
         public void Dispose()
         {
             SQLiteConnection.ClearAllPools();
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            // The management edition keeps its files beside the program, which in a test run is
+            // the test host's folder.
+            foreach (string folder in new[] { "AcceptAuditFile", "ExaminationFile" })
+            {
+                string path = Path.Combine(Application.StartupPath, folder);
+                if (Directory.Exists(path)) Directory.Delete(path, true);
+            }
             try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
 
@@ -48,6 +62,29 @@ namespace OBSARIO.Tests
         /// </summary>
         public static Func<string> Answer(string buttonText)
         {
+            return Answer(buttonText, null);
+        }
+
+        /// <summary>
+        /// Answers a file dialog: types the path into its file name box and presses its button.
+        /// </summary>
+        public static Func<string> AnswerFile(string path)
+        {
+            return Answer(null, form =>
+            {
+                ComboBox name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) return false;
+                name.Text = path;
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// Waits for a dialog that fill accepts (and fills as a user would), then presses the
+        /// button with this caption, or the dialog's accept button when none is named.
+        /// </summary>
+        public static Func<string> Answer(string buttonText, Func<Form, bool> fill)
+        {
             string seen = null;
             Thread watcher = new Thread(() =>
             {
@@ -56,14 +93,20 @@ namespace OBSARIO.Tests
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                     {
-                        Button button = Find(form, buttonText);
-                        if (button == null || !form.IsHandleCreated) continue;
+                        if (!form.IsHandleCreated || !form.Visible) continue;
+                        bool done = false;
                         form.Invoke((MethodInvoker)(() =>
                         {
+                            if (fill != null && !fill(form)) return;
+                            IButtonControl button = buttonText == null
+                                ? form.AcceptButton ?? All(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save")
+                                : Find(form, buttonText);
+                            if (button == null) return;
                             seen = string.Join("\n", form.Controls.Cast<Control>().SelectMany(Texts).ToArray());
                             button.PerformClick();
+                            done = true;
                         }));
-                        return;
+                        if (done) return;
                     }
                     Thread.Sleep(50);
                 }
@@ -71,6 +114,11 @@ namespace OBSARIO.Tests
             watcher.IsBackground = true;
             watcher.Start();
             return () => { watcher.Join(); return seen; };
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         static Button Find(Control parent, string text)
