@@ -18,12 +18,13 @@ namespace OBSARIO.Common
         }
 
         /// <summary>
-        /// Only records the fallback path that Save As copies when the embedded control failed to
-        /// load. It does not open the document.
+        /// Opens the document in the embedded control and records the fallback path that Save As
+        /// copies when the control failed to load.
         /// </summary>
         public void LoadDocument(string fileName)
         {
             this.fileName = fileName;
+            ucDsoFramer1.Open(fileName);
         }
         private void simpleButton另存_Click(object sender, EventArgs e)
         {
