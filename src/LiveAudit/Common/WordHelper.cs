@@ -1669,6 +1669,7 @@ namespace OBSARIO.LiveAudit.Common
             string wordSavePath = Directory.GetCurrentDirectory() + "\\ExportWordFile";
             string filename = Directory.GetCurrentDirectory() + "\\Data\\Template\\首末次会议签到表.docx";
             string ExportPath = wordSavePath + "\\__" + str首末 + "次会议签到表.docx";
+            Directory.CreateDirectory(wordSavePath);
             DocX doc = null;
             try
             {
@@ -1744,16 +1745,16 @@ namespace OBSARIO.LiveAudit.Common
                         int index2 = 13;//12+1
                         Bookmark bookMark = doc.Bookmarks["军方其他人员"];
 
-                        if (count1 > 12)
+                        if (count2 > 12)
                         {
-                            for (int i = 1; i <= count1 - 12; i++)
+                            for (int i = 1; i <= count2 - 12; i++)
                             {
                                 table.InsertRowAfterBookmark(bookMark);
                                 index2++;
                             }
                         }
                         bookMark = doc.Bookmarks["单位人员"];
-                        if (count2 > 12)
+                        if (count1 > 12)
                         {
                             for (int i = 1; i <= count1 - 12; i++)
                             {
