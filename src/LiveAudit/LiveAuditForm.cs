@@ -40,6 +40,7 @@ namespace OBSARIO.LiveAudit
         {
             this.Text = "现场审查版";
             this.Icon = Program.APPICON;
+            this.Size = new System.Drawing.Size(1000, 700);
             this.WindowState = FormWindowState.Maximized;
 
             MenuStrip menu = new MenuStrip();
@@ -83,19 +84,21 @@ namespace OBSARIO.LiveAudit
             menu.Items.AddRange(new ToolStripItem[] { 文件, 审查, 导出 });
 
             // 审查员、陪同人员、受审查部门由使用者填写，其余全局值来自审查报告。
-            ToolStrip tool = new ToolStrip();
+            FlowLayoutPanel tool = new FlowLayoutPanel();
+            tool.Dock = DockStyle.Top;
+            tool.AutoSize = true;
             foreach (string name in new[] { "审查员", "陪同人员", "受审查部门" })
             {
                 string 名称 = name;
-                ToolStripTextBox box = new ToolStripTextBox(名称);
+                TextBox box = new TextBox();
                 box.TextChanged += (s, e) =>
                 {
                     if (名称 == "审查员") 全局_审查员 = box.Text.Trim();
                     else if (名称 == "陪同人员") 全局_陪同人员 = box.Text.Trim();
                     else 全局_受审查部门 = box.Text.Trim();
                 };
-                tool.Items.Add(new ToolStripLabel(名称 + "："));
-                tool.Items.Add(box);
+                tool.Controls.Add(new Label() { Text = 名称 + "：", AutoSize = true, Anchor = AnchorStyles.Left });
+                tool.Controls.Add(box);
             }
 
             tabControl.Dock = DockStyle.Fill;
