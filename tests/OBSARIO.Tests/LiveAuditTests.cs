@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DocumentFormat.OpenXml.Packaging;
+using OBSARIO.Common;
 using OBSARIO.Enterprise.UControl;
 using OBSARIO.LiveAudit;
 using Xunit;
@@ -161,6 +162,12 @@ namespace OBSARIO.Tests
                     Assert.Contains("单位14", rows[15]);
                     Assert.Contains("单位15", rows[16]);
                 }
+
+                // The preview holds the exported document, so 打印 and 另存 have it.
+                DocPrintForm print = new DocPrintForm();
+                string docx = Path.Combine(Directory.GetCurrentDirectory(), "ExportWordFile", "审查报告.docx");
+                print.LoadDocument(docx);
+                Assert.Equal(Path.GetFullPath(docx), EnterpriseTests.Field<UCDsoFramer>(print, "ucDsoFramer1").GetDocumentFullName());
             }
         }
 
