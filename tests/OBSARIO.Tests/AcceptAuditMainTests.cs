@@ -48,7 +48,7 @@ namespace OBSARIO.Tests
         static string Import(AcceptAuditMain main, string packetName, string label, string zip)
         {
             var chosen = TestEnvironment.AnswerFile(zip);
-            var told = TestEnvironment.Answer("确定");
+            var told = TestEnvironment.Answer("确定", TestEnvironment.IsNotice);
             EnterpriseTests.Call(main, "PacketAnalysis", packetName, label);
             chosen();
             return told();
@@ -90,7 +90,7 @@ namespace OBSARIO.Tests
 
                 // The same applicant again: the user is asked, and the unit keeps one visible row.
                 string again = Package(env, "申请2", Application("app-1", "甲研究所（更名）"), null);
-                var asked = TestEnvironment.Answer("确定");
+                var asked = TestEnvironment.Answer("确定", form => TestEnvironment.TextOf(form).Contains("是否覆盖"));
                 Assert.Contains("接收成功", Import(main, "申请", "申请单位数据包", again));
                 Assert.Contains("已经存在", asked());
                 Assert.Equal("甲研究所（更名）", Query("SELECT b.申请单位全称 FROM BasicTable b, BusinessStateTable s WHERE b.guid=s.guid AND s.isHide='0'").Rows.Cast<DataRow>().Single()[0]);
@@ -248,7 +248,7 @@ namespace OBSARIO.Tests
                 Import(main, "申请", "申请单位数据包", Package(env, "a", Application("a", "甲"), null));
                 string bak = env.PathOf("备份.bak");
 
-                var sure = TestEnvironment.Answer("确定");
+                var sure = TestEnvironment.Answer("确定", form => TestEnvironment.TextOf(form).Contains("确认备份"));
                 var chosen = TestEnvironment.AnswerFile(bak);
                 var done = TestEnvironment.Answer("确定", form => All(form).Any(c => c.Text.Contains("备份数据成功")));
                 EnterpriseTests.Call(main, "barButtonItem备份数据_ItemClick", null, null);
@@ -258,7 +258,7 @@ namespace OBSARIO.Tests
                 Assert.True(File.Exists(bak));
 
                 new DBHelper().ExecuteNonQuery("DELETE FROM BasicTable");
-                sure = TestEnvironment.Answer("确定");
+                sure = TestEnvironment.Answer("确定", form => TestEnvironment.TextOf(form).Contains("是否继续"));
                 chosen = TestEnvironment.AnswerFile(bak);
                 done = TestEnvironment.Answer("确定", form => All(form).Any(c => c.Text.Contains("还原数据完成")));
                 EnterpriseTests.Call(main, "barButtonItem还原数据_ItemClick", null, null);

@@ -116,6 +116,19 @@ namespace OBSARIO.Tests
             return () => { watcher.Join(); return seen; };
         }
 
+        /// <summary>Every text a dialog shows.</summary>
+        public static string TextOf(Form form)
+        {
+            return string.Join("\n", All(form).Select(c => c.Text).ToArray());
+        }
+
+        /// <summary>A message box that only informs: its one button is 确定.</summary>
+        public static bool IsNotice(Form form)
+        {
+            Button[] buttons = All(form).OfType<Button>().ToArray();
+            return buttons.Length == 1 && buttons[0].Text == "确定" && form.GetType().Namespace.StartsWith("DevExpress");
+        }
+
         static System.Collections.Generic.IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
