@@ -615,9 +615,7 @@ namespace OBSARIO.AcceptAudit
 
         private void buttonEdit预审查记录单_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            // This entry uses the same material id as the rectification tracking report, so
-            // upload, download and delete here act on that same record.
-            string materialID = "zggzbg";
+            string materialID = "yscjld";   // 预审查记录单
             if (e.Button.Index == 0)
             {
                 //上传

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SQLite;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -222,6 +223,12 @@ namespace OBSARIO.AcceptAudit
 
 		private SimpleButton simpleButton6;
 
+		private SimpleButton simpleButton8;
+
+		private SimpleButton simpleButton9;
+
+		private SimpleButton simpleButton10;
+
 		private DevExpress.XtraGrid.Columns.GridColumn guid;
 
 		/// <summary>
@@ -279,10 +286,10 @@ namespace OBSARIO.AcceptAudit
 				// Single quotes are doubled so a guid containing one cannot break the SQL literal.
 				string text = string.Format(" SELECT RealPath FROM ProveMaterialTable WHERE guid='{0}' AND MaterialID='sqbsmb'", guid.Replace("'", "''"));
 				string text2 = Convert.ToString(this.dbHelper.ExecuteScalar(text));
-				// The file is expected at AccessoryFile\<guid>\<RealPath> under the startup
-				// folder. If no row is found, RealPath converts to an empty string, the path names
-				// only the folder, and the File.Exists check below fails.
-				text2 = Application.StartupPath + string.Format("\\AccessoryFile\\{0}\\{1}", guid, text2);
+				// The import puts the file at AcceptAuditFile\annex\<guid>\<RealPath> under the
+				// startup folder. If no row is found, RealPath converts to an empty string, the path
+				// names only the folder, and the File.Exists check below fails.
+				text2 = Application.StartupPath + string.Format("\\AcceptAuditFile\\annex\\{0}\\{1}", guid, text2);
 				if (File.Exists(text2))
 				{
 					this.pdfViewer1.DocumentFilePath = text2;
@@ -305,6 +312,82 @@ namespace OBSARIO.AcceptAudit
 		{
 			this.GridControlBind(this.detailGuid);
 			this.DataBind(this.detailGuid);
+			this.StageBind(this.detailGuid);
+		}
+
+		/// <summary>
+		/// 数据变更后重新载入。
+		/// </summary>
+		public void RefreshData()
+		{
+			this.SetData();
+		}
+
+		/// <summary>
+		/// 记录该单位是否列入注册申报表（"0" 列入，"1" 不列入）。
+		/// </summary>
+		public void SaveData注册申报表(string flag)
+		{
+			string text = Convert.ToString(this.dbHelper.ExecuteScalar("SELECT internalCode FROM RegistrationAndDeclarationTable WHERE guid=@guid", new SQLiteParameter("@guid", this.detailGuid)));
+			if (string.IsNullOrEmpty(text))
+			{
+				text = "insert into RegistrationAndDeclarationTable(internalCode,guid,注册批次,isDel) values (@internalCode,@guid,@注册批次,@isDel);";
+			}
+			else
+			{
+				text = "update RegistrationAndDeclarationTable set isDel=@isDel where guid=@guid;";
+			}
+			this.dbHelper.ExecuteNonQuery(text, new SQLiteParameter("@internalCode", Guid.NewGuid().ToString()), new SQLiteParameter("@guid", this.detailGuid), new SQLiteParameter("@注册批次", DateTime.Now.ToString("yyyy-MM")), new SQLiteParameter("@isDel", flag));
+		}
+
+		/// <summary>
+		/// 各阶段页：计划草案、审查计划和注册申报表中该单位的数据。
+		/// </summary>
+		private void StageBind(string guid)
+		{
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.Append(" SELECT b.申请日期, s.importTime, p.审查牵头单位, p.审查参与单位, p.审查类型 AS p审查类型, p.审查方式 AS p审查方式, ");
+			stringBuilder.Append(" r.参加单位, r.审查类型, r.审查方式, r.审查形式, r.审查组长, r.审查时间, r.审查地点, r.备注, ");
+			stringBuilder.Append(" d.参加单位 AS d参加单位, d.审查时间 AS d审查时间, d.整改验证时间, d.审查组长 AS d审查组长, d.备注 AS d备注 ");
+			stringBuilder.Append(" FROM BasicTable AS b JOIN BusinessStateTable AS s ON b.guid = s.guid LEFT JOIN planDraftTable AS p ON p.guid = b.guid ");
+			stringBuilder.Append(" LEFT JOIN ReviewPlanTable AS r ON r.guid = b.guid LEFT JOIN RegistrationAndDeclarationTable AS d ON d.guid = b.guid ");
+			stringBuilder.Append(" WHERE b.guid = @guid ORDER BY s.ID DESC LIMIT 1 ");
+			System.Data.DataTable dataTable = this.dbHelper.ExecuteDataTable(stringBuilder.ToString(), new SQLiteParameter("@guid", guid));
+			DataRow row = (dataTable.Rows.Count > 0) ? dataTable.Rows[0] : dataTable.NewRow();
+			this.dateEdit1.EditValue = this.dateEdit3.EditValue = Convert.ToString(row["申请日期"]);
+			this.dateEdit2.EditValue = this.dateEdit4.EditValue = Convert.ToString(row["importTime"]);
+			this.textEdit1.Text = this.textEdit3.Text = this.textEdit5.Text = Convert.ToString(row["审查牵头单位"]);
+			this.textEdit2.Text = Convert.ToString(row["审查参与单位"]);
+			this.radioGroup3.EditValue = Convert.ToString(row["p审查类型"]);
+			this.radioGroup1.EditValue = Convert.ToString(row["p审查方式"]);
+			this.textEdit4.Text = this.textEdit6.Text = Convert.ToString(row["参加单位"]);
+			this.radioGroup4.EditValue = this.radioGroup6.EditValue = Convert.ToString(row["审查类型"]);
+			this.radioGroup2.EditValue = this.radioGroup5.EditValue = Convert.ToString(row["审查方式"]);
+			this.radioGroup7.EditValue = Convert.ToString(row["审查形式"]);
+			this.comboBoxEdit1.Text = Convert.ToString(row["审查组长"]);
+			this.textEdit8.Text = Convert.ToString(row["审查时间"]);
+			this.textEdit9.Text = Convert.ToString(row["审查地点"]);
+			this.textEdit10.Text = Convert.ToString(row["备注"]);
+			this.textEdit7.Text = Convert.ToString(row["d参加单位"]);
+			this.textEdit11.Text = Convert.ToString(row["d审查时间"]);
+			this.textEdit12.Text = Convert.ToString(row["整改验证时间"]);
+			this.textEdit13.Text = Convert.ToString(row["d审查组长"]);
+			this.memoEdit1.Text = Convert.ToString(row["d备注"]);
+		}
+
+		private void simpleButton注册_Click(object sender, EventArgs e)
+		{
+			RegisterDirectoryForm registerDirectoryForm = new RegisterDirectoryForm();
+			registerDirectoryForm.DetailGuid = this.detailGuid;
+			registerDirectoryForm.Show();
+		}
+
+		private void simpleButton附件_Click(object sender, EventArgs e)
+		{
+			PDFViewForm pDFViewForm = new PDFViewForm();
+			pDFViewForm.DetailGuid = this.detailGuid;
+			pDFViewForm.TabView = Convert.ToString(((SimpleButton)sender).Tag);
+			pDFViewForm.Show();
 		}
 
 		private void simpleButton1_Click(object sender, EventArgs e)
@@ -457,6 +540,9 @@ namespace OBSARIO.AcceptAudit
 			this.groupControl12 = new GroupControl();
 			this.simpleButton7 = new SimpleButton();
 			this.simpleButton6 = new SimpleButton();
+			this.simpleButton8 = new SimpleButton();
+			this.simpleButton9 = new SimpleButton();
+			this.simpleButton10 = new SimpleButton();
 			this.groupControl13 = new GroupControl();
 			this.memoEdit1 = new MemoEdit();
 			this.groupControl10 = new GroupControl();
@@ -706,8 +792,8 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup1.Name = "radioGroup1";
 			this.radioGroup1.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "现场审查"),
-				new RadioGroupItem(null, "文件审查")
+				new RadioGroupItem("现场审查", "现场审查"),
+				new RadioGroupItem("文件审查", "文件审查")
 			});
 			this.radioGroup1.Size = new System.Drawing.Size(510, 39);
 			this.radioGroup1.TabIndex = 14;
@@ -716,10 +802,10 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup3.Name = "radioGroup3";
 			this.radioGroup3.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "初审"),
-				new RadioGroupItem(null, "续审"),
-				new RadioGroupItem(null, "扩大范围审查"),
-				new RadioGroupItem(null, "年度监督审查")
+				new RadioGroupItem("初审", "初审"),
+				new RadioGroupItem("续审", "续审"),
+				new RadioGroupItem("扩大范围审查", "扩大范围审查"),
+				new RadioGroupItem("年度监督审查", "年度监督审查")
 			});
 			this.radioGroup3.Properties.ItemsLayout = RadioGroupItemsLayout.Flow;
 			this.radioGroup3.Size = new System.Drawing.Size(510, 36);
@@ -865,8 +951,8 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup2.Name = "radioGroup2";
 			this.radioGroup2.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "现场审查"),
-				new RadioGroupItem(null, "文件审查")
+				new RadioGroupItem("现场审查", "现场审查"),
+				new RadioGroupItem("文件审查", "文件审查")
 			});
 			this.radioGroup2.Size = new System.Drawing.Size(510, 39);
 			this.radioGroup2.TabIndex = 14;
@@ -875,10 +961,10 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup4.Name = "radioGroup4";
 			this.radioGroup4.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "初审"),
-				new RadioGroupItem(null, "续审"),
-				new RadioGroupItem(null, "扩大范围审查"),
-				new RadioGroupItem(null, "年度监督审查")
+				new RadioGroupItem("初审", "初审"),
+				new RadioGroupItem("续审", "续审"),
+				new RadioGroupItem("扩大范围审查", "扩大范围审查"),
+				new RadioGroupItem("年度监督审查", "年度监督审查")
 			});
 			this.radioGroup4.Properties.ItemsLayout = RadioGroupItemsLayout.Flow;
 			this.radioGroup4.Size = new System.Drawing.Size(510, 36);
@@ -976,8 +1062,8 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup5.Name = "radioGroup5";
 			this.radioGroup5.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "现场审查"),
-				new RadioGroupItem(null, "文件审查")
+				new RadioGroupItem("现场审查", "现场审查"),
+				new RadioGroupItem("文件审查", "文件审查")
 			});
 			this.radioGroup5.Size = new System.Drawing.Size(309, 24);
 			this.radioGroup5.TabIndex = 14;
@@ -986,10 +1072,10 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup6.Name = "radioGroup6";
 			this.radioGroup6.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "初审"),
-				new RadioGroupItem(null, "续审"),
-				new RadioGroupItem(null, "扩大范围审查"),
-				new RadioGroupItem(null, "年度监督审查")
+				new RadioGroupItem("初审", "初审"),
+				new RadioGroupItem("续审", "续审"),
+				new RadioGroupItem("扩大范围审查", "扩大范围审查"),
+				new RadioGroupItem("年度监督审查", "年度监督审查")
 			});
 			this.radioGroup6.Properties.ItemsLayout = RadioGroupItemsLayout.Flow;
 			this.radioGroup6.Size = new System.Drawing.Size(309, 24);
@@ -1039,8 +1125,8 @@ namespace OBSARIO.AcceptAudit
 			this.radioGroup7.Name = "radioGroup7";
 			this.radioGroup7.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(null, "单独"),
-				new RadioGroupItem(null, "联合")
+				new RadioGroupItem("单独", "单独"),
+				new RadioGroupItem("联合", "联合")
 			});
 			this.radioGroup7.Size = new System.Drawing.Size(309, 24);
 			this.radioGroup7.TabIndex = 16;
@@ -1122,6 +1208,8 @@ namespace OBSARIO.AcceptAudit
 			this.simpleButton6.Size = new System.Drawing.Size(75, 23);
 			this.simpleButton6.TabIndex = 0;
 			this.simpleButton6.Text = "同意注册";
+			this.simpleButton6.Click += new EventHandler(this.simpleButton注册_Click);
+			this.simpleButton7.Click += new EventHandler(this.simpleButton注册_Click);
 			this.groupControl13.Controls.Add(this.memoEdit1);
 			this.groupControl13.Dock = DockStyle.Top;
 			this.groupControl13.Location = new System.Drawing.Point(2, 171);
@@ -1211,6 +1299,9 @@ namespace OBSARIO.AcceptAudit
 			this.flowLayoutPanel1.Controls.Add(this.simpleButton3);
 			this.flowLayoutPanel1.Controls.Add(this.simpleButton4);
 			this.flowLayoutPanel1.Controls.Add(this.simpleButton5);
+			this.flowLayoutPanel1.Controls.Add(this.simpleButton8);
+			this.flowLayoutPanel1.Controls.Add(this.simpleButton9);
+			this.flowLayoutPanel1.Controls.Add(this.simpleButton10);
 			this.flowLayoutPanel1.Dock = DockStyle.Top;
 			this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
 			this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -1262,6 +1353,21 @@ namespace OBSARIO.AcceptAudit
 			this.simpleButton5.TabIndex = 4;
 			this.simpleButton5.Text = "注册上报";
 			this.simpleButton5.Click += new EventHandler(this.simpleButton5_Click);
+			this.simpleButton8.Name = "simpleButton8";
+			this.simpleButton8.Size = new System.Drawing.Size(75, 60);
+			this.simpleButton8.Tag = "1";
+			this.simpleButton8.Text = "申请材料";
+			this.simpleButton8.Click += new EventHandler(this.simpleButton附件_Click);
+			this.simpleButton9.Name = "simpleButton9";
+			this.simpleButton9.Size = new System.Drawing.Size(75, 60);
+			this.simpleButton9.Tag = "2";
+			this.simpleButton9.Text = "预审查材料";
+			this.simpleButton9.Click += new EventHandler(this.simpleButton附件_Click);
+			this.simpleButton10.Name = "simpleButton10";
+			this.simpleButton10.Size = new System.Drawing.Size(75, 60);
+			this.simpleButton10.Tag = "3";
+			this.simpleButton10.Text = "审查报告";
+			this.simpleButton10.Click += new EventHandler(this.simpleButton附件_Click);
 			this.gridControl5.Dock = DockStyle.Left;
 			this.gridControl5.Location = new System.Drawing.Point(0, 66);
 			this.gridControl5.MainView = this.gridView2;
