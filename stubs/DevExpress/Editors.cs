@@ -86,8 +86,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with its caption drawn as a header bar.</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
         readonly AppearanceObject appearance = new AppearanceObject();
         readonly AppearanceObject appearanceCaption = new AppearanceObject();
@@ -1018,8 +1020,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : NotifyingList<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(new CheckedListBoxItem(value)); }
-        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
+        public void Add(object value) { base.Add(new CheckedListBoxItem(value)); }
+        public void Add(object value, string description) { base.Add(new CheckedListBoxItem(value, description)); }
     }
 }
 
