@@ -162,6 +162,39 @@ namespace OBSARIO.Tests
             }
         }
 
+        static PDFViewForm Attachments(TestEnvironment env, string tabView)
+        {
+            PDFViewForm form = new PDFViewForm();
+            typeof(PDFViewForm).GetField("acceptAuditFileDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, env.PathOf("AcceptAuditFile"));
+            form.DetailGuid = "g-1";
+            form.TabView = tabView;
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void The_pre_review_record_slot_keeps_its_own_file()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                string source = env.PathOf("记录单.pdf");
+                File.WriteAllText(source, "%PDF-2");
+                using (PDFViewForm form = Attachments(env, "2"))
+                {
+                    ButtonEdit slot = Control<ButtonEdit>(form, "buttonEdit预审查记录单");
+                    Thread chosen = Choose(source);
+                    slot.PerformClick(slot.Properties.Buttons[0]);
+                    chosen.Join();
+                }
+                Assert.True(File.Exists(env.PathOf("AcceptAuditFile", "annex", "g-1", "AccessoryFile", "yscjld.pdf")));
+                using (PDFViewForm again = Attachments(env, "2"))
+                {
+                    Assert.Equal("记录单.pdf", Control<ButtonEdit>(again, "buttonEdit预审查记录单").Text);
+                    Assert.Equal("", Control<ButtonEdit>(again, "buttonEdit整改跟踪报告").Text);
+                }
+            }
+        }
+
         static void Edition(string name)
         {
             FieldInfo field = typeof(DBHelper).Assembly.GetType("OBSARIO.Program").GetField("ZGSCVERSION");
