@@ -23,6 +23,12 @@ namespace OBSARIO.Tests
             // The folder is laid out as the program's own: Appinfo.xml, read from the current
             // directory, and Data/obsario.dat.
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Appinfo.xml"), Path.Combine(Folder, "Appinfo.xml"));
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(Folder, file.Substring(AppDomain.CurrentDomain.BaseDirectory.Length).TrimStart('/'));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy, true);
+            }
             Directory.SetCurrentDirectory(Folder);
             // Mono's file dialogs fall back to the desktop folder when the last folder they
             // showed (a finished test's) is gone.
