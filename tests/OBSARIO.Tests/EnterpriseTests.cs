@@ -164,6 +164,40 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
+        public void An_exported_package_imports_back_with_its_attachments()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                string source = env.PathOf("source");
+                Directory.CreateDirectory(Path.Combine(source, "annex", "g-1", "AccessoryFile"));
+                File.WriteAllText(Path.Combine(source, "annex", "g-1", "AccessoryFile", "sqbsmb.pdf"), "扫描件");
+                UC申报详细内容 exported = new UC申报详细内容();
+                exported.SetGuidStr = "g-1";
+                exported.SetDetailTables = Sample("g-1");
+                exported.GetDetailTables.WriteXml(Path.Combine(source, "data.xml"), XmlWriteMode.WriteSchema);
+                string zip = env.PathOf("2026-12甲研究所-申请.zip");
+                new CompressAndProgressForm().ZipCompressStart(source + "\\data.xml," + source + "\\annex", zip, "");
+
+                EnterpriseForm form = new EnterpriseForm();
+                typeof(EnterpriseForm).GetField("enterprisePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, env.PathOf("EnterpriseFile"));
+                var chosen = TestEnvironment.AnswerFile(zip);
+                var sure = TestEnvironment.Answer("确定", f => TestEnvironment.TextOf(f).Contains("是否导入"));
+                var done = TestEnvironment.Answer("确定", TestEnvironment.IsNotice);
+                Call(form, "btnOpen_Click", form, EventArgs.Empty);
+                chosen();
+                sure();
+                Assert.Contains("导入数据成功", done());
+
+                UC申报详细内容 control = Field<UC申报详细内容>(form, "uC申报详细内容1");
+                Assert.Equal("g-1", control.SetGuidStr);
+                Assert.Equal("甲研究所", control.GetUnitName());
+                Assert.True(control.IsExistPDFFile);
+                Assert.True(File.Exists(env.PathOf("EnterpriseFile", "annex", "g-1", "AccessoryFile", "sqbsmb.pdf")));
+                Assert.True(File.Exists(env.PathOf("EnterpriseFile", "data.xml")));
+            }
+        }
+
+        [Fact]
         public void Export_without_the_Word_and_PDF_forms_tells_the_user()
         {
             using (TestEnvironment env = new TestEnvironment())
