@@ -198,6 +198,30 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
+        public void Closing_asks_to_save_close_or_stay()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                EnterpriseForm form = new EnterpriseForm();
+                typeof(EnterpriseForm).GetField("enterprisePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, env.PathOf("EnterpriseFile"));
+                TestEnvironment.Answer("是");
+                form.Show();
+                Field<UC申报详细内容>(form, "uC申报详细内容1").SetDetailTables = Sample("g-1");
+
+                var stay = TestEnvironment.Answer("取消", f => TestEnvironment.TextOf(f).Contains("是否保存数据"));
+                form.Close();
+                stay();
+                Assert.True(form.Visible);
+
+                var save = TestEnvironment.Answer("保存并关闭", f => TestEnvironment.TextOf(f).Contains("是否保存数据"));
+                form.Close();
+                save();
+                Assert.False(form.Visible);
+                Assert.True(File.Exists(env.PathOf("EnterpriseFile", "data.xml")));
+            }
+        }
+
+        [Fact]
         public void Export_without_the_Word_and_PDF_forms_tells_the_user()
         {
             using (TestEnvironment env = new TestEnvironment())
