@@ -615,7 +615,6 @@ namespace OBSARIO
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem历史审查实施)});
             this.barSubItem4.Name = "barSubItem4";
             this.barSubItem4.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-            this.barSubItem4.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
             // barButtonItem当月审查实施
             // 

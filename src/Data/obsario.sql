@@ -258,6 +258,24 @@ CREATE TABLE ProveMaterialTable (
     isDel TEXT
 );
 
+-- 受理表: one row per unit (the 受理表 page of UC受理审核).
+CREATE TABLE AcceptTable (
+    guid TEXT PRIMARY KEY,
+    受理表编号 TEXT,
+    主管军事代表室 TEXT,
+    武器装备科研生产许可 TEXT,
+    已取得资格 TEXT,
+    证书编号 TEXT,
+    证书有效期 TEXT,
+    未取得资格 TEXT,
+    预审查情况 TEXT,
+    受理点意见 TEXT,
+    申请受理点 TEXT,
+    联系电话 TEXT,
+    受理点编号 TEXT,
+    受理时间 TEXT
+);
+
 -- 计划(草案): one row per unit.
 CREATE TABLE planDraftTable (
     guid TEXT PRIMARY KEY,

@@ -509,6 +509,7 @@ namespace DevExpress.XtraTab
     {
         bool pageVisible = true;
         internal XtraTabControl Owner { get; set; }
+        public Image Image { get; set; }
 
         public bool PageVisible
         {

@@ -113,8 +113,13 @@ namespace DevExpress.Utils
 
         public void InsertImage(Image image, string name, Type resourceType, int index)
         {
-            if (image != null)
-                list.Images.Add(name, image);
+            list.Images.Add(name, image ?? new Bitmap(1, 1));
+        }
+
+        /// <summary>The gallery has no art here: a blank image keeps the key indexes in step.</summary>
+        public void InsertGalleryImage(string name, string galleryName, Image image, int index)
+        {
+            list.Images.Add(name, image ?? new Bitmap(1, 1));
         }
 
         public void BeginInit() { }

@@ -15,12 +15,12 @@ namespace OBSARIO
     /// <summary>
     /// 受理申请窗体
     /// </summary>
-    public partial class AcceptAuditForm : DevExpress.XtraEditors.XtraForm
+    public partial class WorkPlanForm : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// 构造函数
         /// </summary>
-        public AcceptAuditForm()
+        public WorkPlanForm()
         {
             InitializeComponent();
             this.ribbonControl1.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
