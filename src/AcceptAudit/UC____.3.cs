@@ -281,7 +281,7 @@ namespace OBSARIO.AcceptAudit
             }
             string dir = Application.StartupPath + @"\AcceptAuditFile\annex\" + this.detailGuid;
             Directory.CreateDirectory(dir);
-            string path = WordHelper.ExportWordFunc(Application.StartupPath + @"\Data\Word\受理表.docx", dir + @"\受理表.docx", noticePath, table);
+            string path = WordHelper.ExportWordFunc(Directory.GetCurrentDirectory() + @"\Data\Word\受理表.docx", dir + @"\受理表.docx", noticePath, table);
             this.ucDsoFramer1.Open(path);
             this.navigationPane导航菜单.SelectedPage = this.navigationPage9;
             return path;
@@ -306,7 +306,7 @@ namespace OBSARIO.AcceptAudit
                 case "不受理":
                     SaveAcceptTable(null);
                     SetAuditState("是否受理", "2");
-                    ExportAcceptWord(Application.StartupPath + @"\Data\Word\退回通知书.docx");
+                    ExportAcceptWord(Directory.GetCurrentDirectory() + @"\Data\Word\退回通知书.docx");
                     break;
                 case "受理":
                     SaveAcceptTable(DateTime.Now.ToString("yyyy-MM-dd"));
