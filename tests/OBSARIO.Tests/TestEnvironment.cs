@@ -54,7 +54,7 @@ namespace OBSARIO.Tests
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             // The management edition keeps its files beside the program, which in a test run is
             // the test host's folder.
-            foreach (string folder in new[] { "AcceptAuditFile", "ExaminationFile" })
+            foreach (string folder in new[] { "AcceptAuditFile", "ExaminationFile", "AccessoryFile", "LiveAuditFile" })
             {
                 string path = Path.Combine(Application.StartupPath, folder);
                 if (Directory.Exists(path)) Directory.Delete(path, true);
