@@ -85,6 +85,7 @@ namespace DevExpress.XtraBars
             item.Enabled = enabled;
             item.Visible = visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing;
             item.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
+            item.AutoToolTip = false;
             if (item.Owner is ToolStrip && !(item is ToolStripMenuItem))
                 item.TextImageRelation = TextImageRelation.ImageAboveText;
         }
