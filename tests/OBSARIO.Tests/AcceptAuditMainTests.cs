@@ -45,7 +45,7 @@ namespace OBSARIO.Tests
         }
 
         /// <summary>Imports a package through the main window's menu path; returns the message shown.</summary>
-        static string Import(AcceptAuditMain main, string packetName, string label, string zip)
+        internal static string Import(AcceptAuditMain main, string packetName, string label, string zip)
         {
             var chosen = TestEnvironment.AnswerFile(zip);
             var told = TestEnvironment.Answer("确定", TestEnvironment.IsNotice);

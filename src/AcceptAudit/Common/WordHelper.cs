@@ -699,10 +699,7 @@ namespace OBSARIO.AcceptAudit.Common
                                      // one-off bookmark placed in cell 5.
                                      if(n>0)
                                      {
-                                         // The bookmark name comes from the clock to the
-                                         // millisecond, so it can only be unique if each iteration
-                                         // lands on a distinct millisecond.
-                                         string orderFlagBut = System.DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                                         string orderFlagBut = "t" + Guid.NewGuid().ToString("N");
                                          docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].AppendBookmark(orderFlagBut);
                                          docTable.InsertRowAfterBookmark(doc.Bookmarks[orderFlagBut]);
                                          preeRowNum++;
