@@ -36,6 +36,8 @@ namespace OBSARIO.AcceptAudit
         /// <summary>数据包标识、数据包中的表和附件所在目录（AcceptAuditFile 或 ExaminationFile）。</summary>
         protected string 数据包标识, 附件目录;
         protected string[] 数据包表;
+        /// <summary>申请单位数据包中的表（受理、计划草案上报时一并带上）。</summary>
+        protected static readonly string[] 申请数据表 = { "BasicTable", "BusinessStateTable", "EquipmentTable", "SynopsisTable", "TechnicalTable", "QualityManageTable", "FinanceTable", "CreditTable", "ConfidentialityTable", "OtherMaterialTable", "EquipmentTableData", "CertificationTable", "DeliveryTable", "MeasureEquipmentTable", "ProductionEquipmentTable", "TechnologyTable", "ProveMaterialTable", "HistoryHearOpinion" };
 
         public bool IsHistory { get; set; }
 
@@ -177,7 +179,7 @@ namespace OBSARIO.AcceptAudit
             }
             foreach (string tableName in 数据包表)
             {
-                string sql = string.Format("SELECT * FROM {0} WHERE guid in ({1})", tableName, string.Join(",", names.ToArray()));
+                string sql = string.Format(数据包Sql(tableName), string.Join(",", names.ToArray()));
                 if (tableName == "BusinessStateTable")
                 {
                     sql += " AND isHide='0'";
@@ -214,6 +216,14 @@ namespace OBSARIO.AcceptAudit
                 dbHelper.ExecuteNonQuery(string.Format("UPDATE BusinessStateTable SET {0}=@code, {1}='0' WHERE isHide='0' AND guid=@guid", 阶段列, 历史标识列),
                     new SQLiteParameter("@code", 上报值), new SQLiteParameter("@guid", guid.Value));
             }
+        }
+
+        /// <summary>
+        /// 数据包中某表的查询，{0} 处放入 guid 参数列表。
+        /// </summary>
+        protected virtual string 数据包Sql(string tableName)
+        {
+            return "SELECT * FROM " + tableName + " WHERE guid in ({0})";
         }
 
         //设置序号自动排序
