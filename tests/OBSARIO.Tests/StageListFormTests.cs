@@ -185,5 +185,26 @@ namespace OBSARIO.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void Query_lists_the_units_whose_name_code_or_department_holds_the_typed_text_with_their_stages()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                Unit("u1", "甲研究所", "A类", "注册上报", "历史注册申报标识", "2");
+                Unit("u2", "乙工厂", "B类", "计划草案", "历史计划草案标识", "3");
+                QueryAndPivotForm form = new QueryAndPivotForm();
+                form.Show();
+                EnterpriseTests.Field<TextEdit>(form, "txt关键字").Text = "研究";
+                EnterpriseTests.Field<SimpleButton>(form, "btn查询").PerformClick();
+                DataRow row = ((DataTable)EnterpriseTests.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "甲研究所", "未处理", "已列入注册申报表/未上报" }, new[] { "申请单位全称", "受理", "注册上报" }.Select(c => row[c].ToString()));
+
+                EnterpriseTests.Field<TextEdit>(form, "txt关键字").Text = "";
+                EnterpriseTests.Field<SimpleButton>(form, "btn查询").PerformClick();
+                Assert.Equal(2, ((DataTable)EnterpriseTests.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource).Rows.Count);
+                form.Close();
+            }
+        }
     }
 }
