@@ -39,6 +39,9 @@ namespace OBSARIO.AcceptAudit
         /// <summary>申请单位数据包中的表（受理、计划草案上报时一并带上）。</summary>
         protected static readonly string[] 申请数据表 = { "BasicTable", "BusinessStateTable", "EquipmentTable", "SynopsisTable", "TechnicalTable", "QualityManageTable", "FinanceTable", "CreditTable", "ConfidentialityTable", "OtherMaterialTable", "EquipmentTableData", "CertificationTable", "DeliveryTable", "MeasureEquipmentTable", "ProductionEquipmentTable", "TechnologyTable", "ProveMaterialTable", "HistoryHearOpinion" };
 
+        /// <summary>列名与显示的标题不同的列。</summary>
+        static readonly Dictionary<string, string> 列标题 = new Dictionary<string, string> { { "p审查类型", "审查类型" }, { "equipmentType", "装备类别" }, { "productName", "具体产品" }, { "nature", "承制性质" } };
+
         public bool IsHistory { get; set; }
 
         public StageListForm(string title, string 上报文字, params string[] columns)
@@ -248,7 +251,7 @@ namespace OBSARIO.AcceptAudit
             for (int i = 0; i < columns.Length; i++)
             {
                 gridColumns[i] = new GridColumn();
-                gridColumns[i].Caption = columns[i];
+                gridColumns[i].Caption = 列标题.ContainsKey(columns[i]) ? 列标题[columns[i]] : columns[i];
                 gridColumns[i].FieldName = columns[i];
                 gridColumns[i].OptionsColumn.AllowEdit = false;
                 gridColumns[i].Visible = true;
