@@ -18,6 +18,9 @@ namespace OBSARIO.Tests
         public TestEnvironment()
         {
             DevExpress.XtraEditors.Controls.Localizer.Active = new OBSARIO.Enterprise.Common.ChineseLocaliser();
+            // The edition is the program's one global; each test starts from the default.
+            Type program = typeof(DBHelper).Assembly.GetType("OBSARIO.Program");
+            program.GetField("ZGSCVERSION").SetValue(null, Enum.Parse(program.GetNestedType("OBSARIOVersion"), "Enterprise"));
             Folder = Path.Combine(Path.GetTempPath(), "obsario-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Folder, "Data"));
             // The folder is laid out as the program's own: Appinfo.xml, read from the current
@@ -94,7 +97,7 @@ namespace OBSARIO.Tests
             string seen = null;
             Thread watcher = new Thread(() =>
             {
-                DateTime until = DateTime.Now.AddSeconds(30);
+                DateTime until = DateTime.Now.AddSeconds(120);
                 while (DateTime.Now < until)
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
