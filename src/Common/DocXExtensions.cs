@@ -18,7 +18,6 @@ namespace OBSARIO
         /// <exception cref="ArgumentException">The bookmark's paragraph is not in a row of this table.</exception>
         public static void InsertRowAfterBookmark(this Table table, Bookmark bookmark)
         {
-            if (table == null) throw new ArgumentNullException("table");
             if (bookmark == null) throw new ArgumentNullException("bookmark");
             Paragraph paragraph = bookmark.Paragraph;
             var rows = table.Rows;

@@ -197,9 +197,6 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
         public MenuAppearance MenuAppearance { get { return menuAppearance; } }
 
-        public void AddItem(BarItem item) { itemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { foreach (BarItem i in items) itemLinks.Add(i); }
-
         internal override ToolStripItem CreateItem(bool inMenu)
         {
             ToolStripDropDownItem item = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
@@ -227,8 +224,6 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
 
-        public void AddItem(BarItem item) { itemLinks.Add(item); }
-
         /// <summary>The menu as shown: one entry per linked item.</summary>
         public ContextMenuStrip Menu
         {
@@ -248,7 +243,6 @@ namespace DevExpress.XtraBars
         }
 
         public void ShowPopup(Point screenPoint) { Menu.Show(screenPoint); }
-        public void HidePopup() { if (menu != null) menu.Close(); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -261,20 +255,11 @@ namespace DevExpress.XtraBars
 
     public class StandaloneBarDockControl : BarDockControl { }
 
-    public class Bar
-    {
-        readonly LinksInfo linksPersistInfo = new LinksInfo();
-        public string BarName { get; set; }
-        public string Text { get; set; }
-        public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
-    }
-
     /// <summary>Holds a form's bar items; its popup menus show them.</summary>
     public class BarManager : Component, ISupportInitialize
     {
         readonly List<BarItem> items = new List<BarItem>();
         readonly List<BarDockControl> dockControls = new List<BarDockControl>();
-        readonly List<Bar> bars = new List<Bar>();
 
         public BarManager() { }
         public BarManager(IContainer container) { if (container != null) container.Add(this); }
@@ -283,7 +268,6 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
         public ItemList Items { get { return new ItemList(items, this); } }
         public List<BarDockControl> DockControls { get { return dockControls; } }
-        public List<Bar> Bars { get { return bars; } }
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -377,8 +361,6 @@ namespace DevExpress.XtraBars.Ribbon
             Height = 90;
         }
 
-        public event EventHandler SelectedPageChanged;
-
         public RibbonPageCollection Pages { get { return pages; } }
         public ItemList Items { get { return new ItemList(items); } }
         public BarButtonItem ExpandCollapseItem { get { return expandCollapseItem; } }
@@ -406,7 +388,6 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 selectedPage = value;
                 Render();
-                if (SelectedPageChanged != null) SelectedPageChanged(this, EventArgs.Empty);
             }
         }
 

@@ -433,7 +433,6 @@ namespace DevExpress.XtraBars.Navigation
         }
 
         public event StateChangedEventHandler StateChanged;
-        public event EventHandler SelectedPageChanged;
 
         public PageList Pages { get { return new PageList(pages, this); } }
         public NavigationPaneProperties PageProperties { get { return pageProperties; } }
@@ -452,7 +451,6 @@ namespace DevExpress.XtraBars.Navigation
             {
                 selectedPage = value;
                 Render();
-                if (SelectedPageChanged != null) SelectedPageChanged(this, EventArgs.Empty);
             }
         }
 
@@ -539,8 +537,6 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public event EventHandler SelectedPageChanged;
-
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
@@ -551,12 +547,6 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedIndex; }
             set { SelectedIndex = value; }
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            if (!syncing && SelectedPageChanged != null) SelectedPageChanged(this, e);
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
@@ -615,14 +605,6 @@ namespace DevExpress.XtraTreeList.Nodes
             return values.TryGetValue(column, out v) ? v : null;
         }
 
-        public void SetValue(object column, object value) { values[column] = value; }
-
-        public TreeListNode AddNode()
-        {
-            TreeListNode n = new TreeListNode { ParentNode = this };
-            nodes.Add(n);
-            return n;
-        }
     }
 }
 
@@ -637,11 +619,6 @@ namespace DevExpress.XtraTreeList
 
         public string KeyFieldName { get; set; }
         public List<TreeListNode> Nodes { get { return root.Nodes; } }
-
-        public TreeListNode AppendNode(TreeListNode parent)
-        {
-            return (parent ?? root).AddNode();
-        }
 
         IEnumerable<TreeListNode> All(TreeListNode n)
         {

@@ -196,8 +196,6 @@ namespace DevExpress.XtraEditors
                 if (!(skipZero && Convert.ToInt64(v) == 0))
                     Items.Add(v);
         }
-
-        public new bool GetItemChecked(int index) { return base.GetItemChecked(index); }
     }
 
     /// <summary>Base of the editors: holds EditValue and raises EditValueChanged.</summary>

@@ -65,7 +65,6 @@ namespace DevExpress.XtraGrid
             view.Build(dataSource);
         }
 
-        public void RefreshDataSource() { Bind(); }
         public void BeginInit() { }
         public void EndInit() { Bind(); }
 
@@ -190,15 +189,6 @@ namespace DevExpress.XtraGrid.Columns
             foreach (GridColumn c in columns) Items.Add(Attach(c));
             view.Rebuild();
         }
-
-        public GridColumn AddField(string fieldName)
-        {
-            GridColumn c = new GridColumn { FieldName = fieldName, Caption = fieldName };
-            Add(c);
-            return c;
-        }
-
-        public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
 
         GridColumn Attach(GridColumn c) { c.View = view; return c; }
         protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, Attach(item)); view.Rebuild(); }
@@ -347,7 +337,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly SortInfoList sortInfo = new SortInfoList();
         readonly GroupSummaryList groupSummary = new GroupSummaryList();
         GridControl grid;
-        bool building;
 
         public GridView()
         {
@@ -360,7 +349,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler Click;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event RowCellStyleEventHandler RowCellStyle;
-        public event EventHandler FocusedRowChanged;
 
         public GridColumnCollection Columns { get { return columns; } }
         public GridOptionsView OptionsView { get { return optionsView; } }
@@ -387,7 +375,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridView t = grid.Table;
                 t.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
                 t.Click += (s, e) => { if (Click != null) Click(this, e); };
-                t.CurrentCellChanged += (s, e) => { if (!building && FocusedRowChanged != null) FocusedRowChanged(this, e); };
                 t.RowPostPaint += PaintIndicator;
                 t.CellFormatting += FormatCell;
                 t.DataError += (s, e) => e.ThrowException = false;
@@ -405,50 +392,45 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void Build(object dataSource)
         {
             DataGridView t = Table;
-            building = true;
-            try
+            t.DataSource = null;
+            t.Columns.Clear();
+            t.AutoGenerateColumns = columns.Count == 0;
+            foreach (GridColumn c in columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex))
             {
-                t.DataSource = null;
-                t.Columns.Clear();
-                t.AutoGenerateColumns = columns.Count == 0;
-                foreach (GridColumn c in columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex))
-                {
-                    DataGridViewColumn col;
-                    if (c.ColumnEdit is RepositoryItemCheckEdit)
-                        col = new DataGridViewCheckBoxColumn();
-                    else
-                        col = new DataGridViewTextBoxColumn();
-                    col.Name = c.Name ?? c.FieldName;
-                    col.DataPropertyName = c.FieldName;
-                    col.HeaderText = c.Caption ?? c.FieldName;
-                    col.ToolTipText = c.ToolTip;
-                    col.Width = Math.Max(20, c.Width);
-                    col.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
-                    col.Tag = c;
-                    col.SortMode = DataGridViewColumnSortMode.Automatic;
-                    if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center)
-                        col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    t.Columns.Add(col);
-                }
-                t.RowHeadersVisible = optionsView.ShowIndicator;
-                if (optionsView.ShowIndicator) t.RowHeadersWidth = Math.Max(20, IndicatorWidth);
-                t.ReadOnly = !optionsBehavior.Editable || optionsBehavior.ReadOnly;
-                t.MultiSelect = optionsSelection.MultiSelect;
-                t.AutoSizeRowsMode = optionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
-                if (appearance.Row.Font != null) t.DefaultCellStyle.Font = appearance.Row.Font;
-                t.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-                if (!string.IsNullOrEmpty(grid.DataMember) && dataSource is DataSet)
-                    t.DataMember = grid.DataMember;
-                t.DataSource = dataSource;
-                if (dataSource is DataTable && sortInfo.Count > 0 && string.IsNullOrEmpty(((DataTable)dataSource).DefaultView.Sort))
-                {
-                    DataTable table = (DataTable)dataSource;
-                    ((DataTable)dataSource).DefaultView.Sort = string.Join(",", sortInfo
-                        .Where(s => s.Column.FieldName != null && table.Columns.Contains(s.Column.FieldName))
-                        .Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")).ToArray());
-                }
+                DataGridViewColumn col;
+                if (c.ColumnEdit is RepositoryItemCheckEdit)
+                    col = new DataGridViewCheckBoxColumn();
+                else
+                    col = new DataGridViewTextBoxColumn();
+                col.Name = c.Name ?? c.FieldName;
+                col.DataPropertyName = c.FieldName;
+                col.HeaderText = c.Caption ?? c.FieldName;
+                col.ToolTipText = c.ToolTip;
+                col.Width = Math.Max(20, c.Width);
+                col.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                col.Tag = c;
+                col.SortMode = DataGridViewColumnSortMode.Automatic;
+                if (c.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Center)
+                    col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                t.Columns.Add(col);
             }
-            finally { building = false; }
+            t.RowHeadersVisible = optionsView.ShowIndicator;
+            if (optionsView.ShowIndicator) t.RowHeadersWidth = Math.Max(20, IndicatorWidth);
+            t.ReadOnly = !optionsBehavior.Editable || optionsBehavior.ReadOnly;
+            t.MultiSelect = optionsSelection.MultiSelect;
+            t.AutoSizeRowsMode = optionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
+            if (appearance.Row.Font != null) t.DefaultCellStyle.Font = appearance.Row.Font;
+            t.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            if (!string.IsNullOrEmpty(grid.DataMember) && dataSource is DataSet)
+                t.DataMember = grid.DataMember;
+            t.DataSource = dataSource;
+            if (dataSource is DataTable && sortInfo.Count > 0 && string.IsNullOrEmpty(((DataTable)dataSource).DefaultView.Sort))
+            {
+                DataTable table = (DataTable)dataSource;
+                ((DataTable)dataSource).DefaultView.Sort = string.Join(",", sortInfo
+                    .Where(s => s.Column.FieldName != null && table.Columns.Contains(s.Column.FieldName))
+                    .Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")).ToArray());
+            }
         }
 
         /// <summary>The row's data item (a DataRowView for a DataTable) or null.</summary>
@@ -460,7 +442,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public int RowCount { get { return Table == null ? 0 : Table.Rows.Count; } }
-        public int DataRowCount { get { return RowCount; } }
 
         public override int FocusedRowHandle
         {
@@ -497,35 +478,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GetRowCellValue(rowHandle, column.FieldName);
         }
 
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
-        {
-            return column.DisplayFormat.Format(GetRowCellValue(rowHandle, column));
-        }
-
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            DataRowView rv = Item(rowHandle) as DataRowView;
-            if (rv != null) rv[fieldName] = value ?? DBNull.Value;
-        }
-
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
-        {
-            SetRowCellValue(rowHandle, column.FieldName, value);
-        }
-
         public DataRow GetDataRow(int rowHandle)
         {
             DataRowView rv = Item(rowHandle) as DataRowView;
             return rv == null ? null : rv.Row;
         }
 
-        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
-
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
-
-        public int[] GetSelectedRows()
+        int[] GetSelectedRows()
         {
             DataGridView t = Table;
             if (t == null) return new int[0];
@@ -557,8 +516,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void CloseEditor() { if (Table != null) Table.EndEdit(); }
-        public bool PostEditor() { return Table == null || Table.EndEdit(); }
-        public bool UpdateCurrentRow() { return PostEditor(); }
         public void ExpandAllGroups() { }
 
         GridColumn ColumnOf(int columnIndex)
@@ -597,13 +554,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             TextFormatFlags flags = TextFormatFlags.VerticalCenter | (args.Info.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter);
             TextRenderer.DrawText(e.Graphics, args.Info.DisplayText, t.RowHeadersDefaultCellStyle.Font ?? t.Font, bounds, t.RowHeadersDefaultCellStyle.ForeColor, flags);
         }
-
-        /// <summary>Which row and column a point of the grid falls on.</summary>
-        public GridHitInfo CalcHitInfo(Point point)
-        {
-            DataGridView.HitTestInfo h = Table.HitTest(point.X, point.Y);
-            return new GridHitInfo(h.RowIndex, ColumnOf(h.ColumnIndex), h.Type == DataGridViewHitTestType.Cell || h.Type == DataGridViewHitTestType.RowHeader);
-        }
     }
 }
 
@@ -616,20 +566,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public string DisplayText { get; set; }
         public AppearanceObject Appearance { get { return appearance; } }
         public int ImageIndex { get; set; }
-    }
-
-    public class GridHitInfo
-    {
-        public GridHitInfo(int rowHandle, GridColumn column, bool inRow)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            InRow = inRow;
-            InRowCell = inRow && column != null;
-        }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
-        public bool InRow { get; private set; }
-        public bool InRowCell { get; private set; }
     }
 }

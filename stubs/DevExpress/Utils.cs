@@ -13,8 +13,6 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum DefaultBoolean { True, False, Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum KeyShortcutDummy { }
 
     public class TextOptions
     {
