@@ -899,29 +899,7 @@ namespace OBSARIO
                     string 受审查单位名称value = Convert.ToString(审查报告row["受审查单位名称"]);
                     string 单位代号value = Convert.ToString(审查报告row["单位代号"]);
                     string 统一社会信用代码value = Convert.ToString(审查报告row["单位统一社会信用代码"]);
-                    string codeMd5 = string.Empty;
-                    string 统一社会信用代码Trim = 统一社会信用代码value.Replace("“", "").Replace("”", "").Replace("\"", "").Replace("\"", "").Trim();
-                    string 单位代号Trim = 单位代号value.Replace("“", "").Replace("”", "").Replace("\"", "").Replace("\"", "").Trim();
-
-                    if (统一社会信用代码Trim.Equals("无"))
-                    {
-                        if (单位代号Trim.Equals("无"))
-                        {
-                            codeMd5 = 受审查单位名称value;
-                        }
-                        else
-                        {
-                            codeMd5 = 单位代号Trim;
-                        }
-                    }
-                    else
-                    {
-                        codeMd5 = 统一社会信用代码Trim;
-                    }
-                    byte[] data = System.Text.Encoding.UTF8.GetBytes(codeMd5);
-                    MD5 md5 = new MD5CryptoServiceProvider();
-                    byte[] OutBytes = md5.ComputeHash(data);
-                    codeMd5 = BitConverter.ToString(OutBytes).Replace("-", "");
+                    string codeMd5 = OBSARIO.Common.CommonUtils.UnitCode(统一社会信用代码value, 单位代号value, 受审查单位名称value);
                     string sql = string.Format("SELECT guid, 历史注册申报标识  FROM BusinessStateTable WHERE  isHide='0' AND code='{0}'  ORDER BY ID DESC LIMIT 1", codeMd5);
                     DataTable 业务表 = dbHelper.ExecuteDataTable(sql);
                     if (业务表.Rows.Count > 0)

@@ -288,7 +288,7 @@ namespace OBSARIO
                             throw (ex);
                         }
                         progressForm.CloseForm();
-                        GridControlBind();
+                        this.BeginInvoke(new MethodInvoker(GridControlBind));
                         XtraMessageBox.Show("接收成功。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     catch (Exception ex1)

@@ -12,6 +12,8 @@ namespace OBSARIO.AcceptAudit
         {
             阶段列 = "名录管理";
             历史标识列 = "历史名录管理标识";
+            // 已列入注册名录信息、尚未下发的单位
+            当前条件 = "d.isDel='0' AND IFNULL(s.名录管理, '') <> '3'";
             查询Sql = "SELECT d.internalCode, d.guid, d.单位名称, d.资格证书编号, d.装备承制单位类别 AS 承制单位类别, r.审查类型, d.单位性质, d.名录批次, d.isDel, d.备注"
                 + " FROM RegistrationAndDirectoryTable d JOIN BusinessStateTable s ON d.guid = s.guid AND s.isHide='0'"
                 + " LEFT JOIN RegistrationAndDeclarationTable r ON r.guid = d.guid WHERE {0} ORDER BY s.ID";

@@ -30,6 +30,8 @@ namespace OBSARIO.AcceptAudit
         protected string 阶段列, 历史标识列, 列入值 = "2", 上报值 = "3";
         /// <summary>列表的查询，{0} 处放入阶段条件（BusinessStateTable 的别名为 s）。</summary>
         protected string 查询Sql;
+        /// <summary>当前列表的条件，为空时为阶段列等于列入值。</summary>
+        protected string 当前条件;
         /// <summary>Word 模板（Data\Word 下）和导出方法。</summary>
         protected string 模板;
         protected Func<string, string, DataTable, string> 导出方法;
@@ -67,7 +69,7 @@ namespace OBSARIO.AcceptAudit
         /// </summary>
         public void GridControlBind()
         {
-            string where = IsHistory ? string.Format("s.{0}=@code AND s.{1}='0'", 阶段列, 历史标识列) : string.Format("s.{0}=@code", 阶段列);
+            string where = IsHistory ? string.Format("s.{0}=@code AND s.{1}='0'", 阶段列, 历史标识列) : 当前条件 ?? string.Format("s.{0}=@code", 阶段列);
             gridControl1.DataSource = dbHelper.ExecuteDataTable(string.Format(查询Sql, where), new SQLiteParameter("@code", IsHistory ? 上报值 : 列入值));
             gridView1.BestFitColumns();
         }

@@ -192,22 +192,6 @@ namespace OBSARIO.AcceptAudit
         }
 
         /// <summary>
-        /// 本版本的阶段字段
-        /// </summary>
-        private static string StageField(string field)
-        {
-            if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit2)
-            {
-                return field + "2";
-            }
-            if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit3)
-            {
-                return field + "3";
-            }
-            return field;
-        }
-
-        /// <summary>
         /// 按业务状态刷新各页：已上报的阶段不能再保存
         /// </summary>
         public void UpdateAuditState()
@@ -223,11 +207,19 @@ namespace OBSARIO.AcceptAudit
                 return;
             }
             DataRow s = state.Rows[0];
-            EnableButtons(this.navigationPage5, Convert.ToString(s[StageField("计划草案")]) != "1");
-            EnableButtons(this.navigationPage6, Convert.ToString(s["正式计划"]) != "1");
-            EnableButtons(this.navigationPage7, Convert.ToString(s["工作计划"]) != "1");
-            this.simpleButton同意注册.Enabled = Convert.ToString(s[StageField("注册上报")]) != "1";
+            EnableButtons(this.navigationPage5, !Reported(s["计划草案"]));
+            EnableButtons(this.navigationPage6, !Reported(s["审查计划"]));
+            EnableButtons(this.navigationPage7, !Reported(s["工作计划"]));
+            this.simpleButton同意注册.Enabled = Convert.ToString(s["注册上报"]) != "3";
             this.simpleButton退回整改.Enabled = this.simpleButton同意注册.Enabled;
+        }
+
+        /// <summary>
+        /// 阶段已上报或下达（3 及以上）
+        /// </summary>
+        private static bool Reported(object stage)
+        {
+            return string.CompareOrdinal(Convert.ToString(stage), "3") >= 0;
         }
 
         private static void EnableButtons(NavigationPage page, bool enabled)
@@ -301,16 +293,15 @@ namespace OBSARIO.AcceptAudit
                     break;
                 case "保存":
                     SaveAcceptTable(null);
-                    SetAuditState("是否受理", "0");
                     break;
                 case "不受理":
                     SaveAcceptTable(null);
-                    SetAuditState("是否受理", "2");
+                    SetAuditState("是否受理", "1");
                     ExportAcceptWord(Directory.GetCurrentDirectory() + @"\Data\Word\退回通知书.docx");
                     break;
                 case "受理":
                     SaveAcceptTable(DateTime.Now.ToString("yyyy-MM-dd"));
-                    SetAuditState("是否受理", "1");
+                    SetAuditState("是否受理", "2");
                     break;
             }
         }
@@ -323,11 +314,11 @@ namespace OBSARIO.AcceptAudit
             }
             DBHelper helper = new DBHelper();
             helper.ExecuteNonQuery("INSERT OR IGNORE INTO planDraftTable (guid) VALUES (@guid)", new SQLiteParameter("@guid", this.detailGuid));
-            helper.ExecuteNonQuery("UPDATE planDraftTable SET 审查方式=@审查方式, 审查牵头单位=@审查牵头单位, 审查参与单位=@审查参与单位, 建议审查日期=@建议审查日期 WHERE guid=@guid",
+            helper.ExecuteNonQuery("UPDATE planDraftTable SET isDel='0', 审查方式=@审查方式, 审查牵头单位=@审查牵头单位, 审查参与单位=@审查参与单位, 建议审查日期=@建议审查日期 WHERE guid=@guid",
                 new SQLiteParameter("@审查方式", RadioText(this.rdg审查方式)), new SQLiteParameter("@审查牵头单位", this.cbx审查牵头单位.Text),
                 new SQLiteParameter("@审查参与单位", this.cbx审查参与单位.Text), new SQLiteParameter("@建议审查日期", DateText(this.date受理时间)),
                 new SQLiteParameter("@guid", this.detailGuid));
-            SetAuditState(StageField("计划草案"), "0");
+            SetAuditState("计划草案", "2");
         }
 
         private void navigationPage6_CustomButtonChecked(object sender, ButtonEventArgs e)
@@ -338,10 +329,10 @@ namespace OBSARIO.AcceptAudit
             }
             DBHelper helper = new DBHelper();
             helper.ExecuteNonQuery("INSERT OR IGNORE INTO ReviewPlanTable (guid) VALUES (@guid)", new SQLiteParameter("@guid", this.detailGuid));
-            helper.ExecuteNonQuery("UPDATE ReviewPlanTable SET 审查方式=@审查方式, 参加单位=@参加单位, 审查时间=@审查时间 WHERE guid=@guid",
+            helper.ExecuteNonQuery("UPDATE ReviewPlanTable SET isDel='0', 承制单位名称=(SELECT 申请单位全称 FROM BasicTable WHERE guid=@guid), 申请装备承制单位类别=(SELECT 申请承制单位类别 FROM BasicTable WHERE guid=@guid), 审查方式=@审查方式, 参加单位=@参加单位, 审查时间=@审查时间 WHERE guid=@guid",
                 new SQLiteParameter("@审查方式", RadioText(this.rdg正式审查方式)), new SQLiteParameter("@参加单位", this.cbx正式审查参与单位.Text),
                 new SQLiteParameter("@审查时间", DateText(this.date正式受理时间)), new SQLiteParameter("@guid", this.detailGuid));
-            SetAuditState("正式计划", "0");
+            SetAuditState("审查计划", "2");
         }
 
         private void navigationPage7_CustomButtonChecked(object sender, ButtonEventArgs e)
@@ -357,23 +348,25 @@ namespace OBSARIO.AcceptAudit
                 new SQLiteParameter("@审查组长", this.cbx工作审查组长.Text), new SQLiteParameter("@参加单位", this.cbx工作参与单位.Text),
                 new SQLiteParameter("@审查地点", this.cbx工作审查地点.Text), new SQLiteParameter("@审查时间", DateText(this.date工作审查时间)),
                 new SQLiteParameter("@guid", this.detailGuid));
-            SetAuditState("工作计划", "0");
+            SetAuditState("工作计划", "2");
         }
 
+        /// <summary>
+        /// 同意注册、退回整改：打开该单位的注册名录信息，在其中列入或不列入注册申报表
+        /// </summary>
         private void simpleButton同意注册_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(this.detailGuid))
             {
-                SetAuditState(StageField("注册上报"), "0");
+                RegisterDirectoryForm registerDirectoryForm = new RegisterDirectoryForm();
+                registerDirectoryForm.DetailGuid = this.detailGuid;
+                registerDirectoryForm.Show();
             }
         }
 
         private void simpleButton退回整改_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(this.detailGuid))
-            {
-                SetAuditState(StageField("注册上报"), "");
-            }
+            simpleButton同意注册_Click(sender, e);
         }
 
         /// <summary>

@@ -182,6 +182,36 @@ namespace OBSARIO.Common
         }
 
         /// <summary>
+        /// 单位代码：统一社会信用代码，为“无”时取单位代号，也为“无”时取单位名称，其 MD5（UTF-8，大写十六进制）。
+        /// </summary>
+        public static string UnitCode(string 统一社会信用代码value, string 单位代号value, string 受审查单位名称value)
+        {
+            string codeMd5 = string.Empty;
+            string 统一社会信用代码Trim = 统一社会信用代码value.Replace("“", "").Replace("”", "").Replace("\"", "").Replace("\"", "").Trim();
+            string 单位代号Trim = 单位代号value.Replace("“", "").Replace("”", "").Replace("\"", "").Replace("\"", "").Trim();
+
+            if (统一社会信用代码Trim.Equals("无"))
+            {
+                if (单位代号Trim.Equals("无"))
+                {
+                    codeMd5 = 受审查单位名称value;
+                }
+                else
+                {
+                    codeMd5 = 单位代号Trim;
+                }
+            }
+            else
+            {
+                codeMd5 = 统一社会信用代码Trim;
+            }
+            byte[] data = System.Text.Encoding.UTF8.GetBytes(codeMd5);
+            System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            byte[] OutBytes = md5.ComputeHash(data);
+            return BitConverter.ToString(OutBytes).Replace("-", "");
+        }
+
+        /// <summary>
         /// 序列化对象(UTF8编码)
         /// </summary>
         /// <param name="o"></param>

@@ -59,11 +59,20 @@ namespace OBSARIO.Tests
             return new DBHelper().ExecuteDataTable(sql);
         }
 
+        /// <summary>The unit code the editions compute: MD5 of the unit's 统一社会信用代码.</summary>
+        static string Code(string creditCode)
+        {
+            return BitConverter.ToString(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(creditCode))).Replace("-", "");
+        }
+
+        /// <summary>An application package's tables; each applicant's 统一社会信用代码 is its guid.</summary>
         static DataSet Application(string guid, string unitName)
         {
             UC申报详细内容 control = new UC申报详细内容();
             control.SetGuidStr = guid;
-            control.SetDetailTables = EnterpriseTests.Sample(guid);
+            DataSet sample = EnterpriseTests.Sample(guid);
+            sample.Tables["BasicTable"].Rows[0]["统一社会信用代码"] = guid;
+            control.SetDetailTables = sample;
             DataSet set = control.GetDetailTables;
             set.Tables["BasicTable"].Rows[0]["申请单位全称"] = unitName;
             return set;
@@ -81,7 +90,7 @@ namespace OBSARIO.Tests
 
                 DataRow state = Query("SELECT * FROM BusinessStateTable").Rows.Cast<DataRow>().Single();
                 string guid = state["guid"].ToString();
-                Assert.Equal("app-1", state["code"]);
+                Assert.Equal(Code("app-1"), state["code"]);
                 Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), state["importTime"]);
                 Assert.Equal(new[] { "0", "0", "1", "0", "1", "0" }, new[] { "isHide", "是否受理", "历史受理标识", "计划草案", "历史计划草案标识", "注册上报" }.Select(c => state[c].ToString()));
                 Assert.Equal("甲研究所", Query("SELECT 申请单位全称 FROM BasicTable WHERE guid='" + guid + "'").Rows[0][0]);
@@ -130,8 +139,8 @@ namespace OBSARIO.Tests
                 reported.Tables.Add(Marker(guidA + "," + guidB, "受理"));
                 DataTable business = reported.Tables.Add("BusinessStateTable");
                 foreach (string c in new[] { "guid", "code", "isHide", "是否受理", "填报单位受理点标识" }) business.Columns.Add(c);
-                business.Rows.Add(guidA, "a", "0", "2", "受理点A");
-                business.Rows.Add(guidB, "b", "0", "2", "受理点A");
+                business.Rows.Add(guidA, Code("a"), "0", "2", "受理点A");
+                business.Rows.Add(guidB, Code("b"), "0", "2", "受理点A");
                 DataTable basic = reported.Tables.Add("BasicTable");
                 basic.Columns.Add("guid");
                 basic.Columns.Add("申请单位全称");
@@ -142,7 +151,7 @@ namespace OBSARIO.Tests
                 {
                     if (!(form is RepetitionViewForm)) return false;
                     DataTable shown = (DataTable)EnterpriseTests.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
-                    shown.Select("code='a'")[0]["保留"] = true;
+                    shown.Select("code='" + Code("a") + "'")[0]["保留"] = true;
                     return true;
                 });
                 Assert.Contains("接收成功", Import(main, "受理", "受理汇总数据包", Package(env, "受理", reported, null)));
@@ -160,8 +169,8 @@ namespace OBSARIO.Tests
             using (TestEnvironment env = new TestEnvironment())
             {
                 AcceptAuditMain main = new AcceptAuditMain();
-                string code = BitConverter.ToString(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes("91110000ABC"))).Replace("-", "");
-                Import(main, "申请", "申请单位数据包", Package(env, "a", Application(code, "甲"), null));
+                // The applicant's package, imported under a guid of the office's own.
+                Import(main, "申请", "申请单位数据包", Package(env, "a", Application("91110000ABC", "甲"), null));
                 string guid = Query("SELECT guid FROM BusinessStateTable").Rows[0][0].ToString();
 
                 DataSet result = new DataSet();

@@ -91,7 +91,7 @@ namespace OBSARIO.Tests
                     Assert.All(back.Rows.Cast<DataRow>(), row => Assert.Equal("g-1", row["guid"]));
                 }
                 DataRow marker = result.Tables["DataMarkerTable"].Rows[0];
-                Assert.Equal(new object[] { "g-1", "g-1", "申请" }, new[] { marker["guid"], marker["code"], marker["markerName"] });
+                Assert.Equal(new object[] { "g-1", "申请" }, new[] { marker["guid"], marker["markerName"] });
                 Assert.Equal(new[] { "serial", "equipmentType", "productName", "nature", "remark" },
                     result.Tables["EquipmentTableData"].Columns.Cast<DataColumn>().Take(5).Select(c => c.ColumnName));
                 Assert.Equal("甲研究所", control.GetUnitName());

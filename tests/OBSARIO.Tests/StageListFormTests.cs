@@ -159,7 +159,8 @@ namespace OBSARIO.Tests
         public void Directory_table_lists_exports_and_issues_the_registered_units()
         {
             Flow(() => new DirectoryTableForm(), "名录管理", "历史名录管理标识", "3", "单位名称",
-                (g, n, c) => Sql("INSERT INTO RegistrationAndDirectoryTable (guid, 单位名称, 装备承制单位类别, 资格证书编号) VALUES (@p0, @p1, @p2, 'Z-1')", g, n, c),
+                // 丁 is not listed in the directory (isDel '1')
+                (g, n, c) => Sql("INSERT INTO RegistrationAndDirectoryTable (guid, 单位名称, 装备承制单位类别, 资格证书编号, isDel) VALUES (@p0, @p1, @p2, 'Z-1', @p3)", g, n, c, g == "u4" ? "1" : "0"),
                 new[] { "1甲Z-1A类", "2", "2乙Z-1B类", "3" }, null, "单位名录", "单位名录数据包", sql =>
                 {
                     Units(sql, "DirectoryTable");

@@ -28,7 +28,7 @@ namespace OBSARIO.Tests
             DBHelper helper = new DBHelper();
             helper.ExecuteNonQuery("INSERT INTO BasicTable (guid, 申请单位全称, 申请单位代号, 审查类型, 申请承制单位类别) VALUES ('" + guid + "', '甲研究所', 'A01', '初审', 'A类')");
             helper.ExecuteNonQuery("INSERT INTO EquipmentTableData (guid, internalCode, productName) VALUES ('" + guid + "', 'e1', '雷达'), ('" + guid + "', 'e2', '天线')");
-            helper.ExecuteNonQuery("INSERT INTO BusinessStateTable (guid, code, importTime, state, 计划草案, 正式计划, 工作计划, 注册上报) VALUES ('" + guid + "', '" + guid + "', '2026-12-01', '0', '', '', '', '')");
+            helper.ExecuteNonQuery("INSERT INTO BusinessStateTable (guid, code, importTime, state, isHide, 是否受理, 计划草案, 审查计划, 工作计划, 注册上报) VALUES ('" + guid + "', '" + guid + "', '2026-12-01', '0', '0', '0', '0', '0', '0', '0')");
         }
 
         /// <summary>The form with the unit chosen in its grid, as a double click leaves it.</summary>
@@ -95,6 +95,7 @@ namespace OBSARIO.Tests
                 new CompressAndProgressForm().ZipCompressStart(env.PathOf("guid.xml") + "," + env.PathOf("pkg-1"), zip, "");
 
                 WorkPlanForm form = new WorkPlanForm();
+                form.CreateControl();
                 try
                 {
                     var chosen = TestEnvironment.AnswerFile(zip);
@@ -110,6 +111,8 @@ namespace OBSARIO.Tests
                     Assert.Equal("乙工厂", Query("SELECT 申请单位全称 FROM BasicTable WHERE guid='" + guid + "'").Rows[0][0]);
                     Assert.Equal("雷达", Query("SELECT productName FROM EquipmentTableData WHERE guid='" + guid + "'").Rows[0][0]);
                     Assert.True(File.Exists(Path.Combine(System.Windows.Forms.Application.StartupPath, "AccessoryFile", guid, "data.xml")));
+                    // The grid is bound again on the window's own thread.
+                    System.Windows.Forms.Application.DoEvents();
                     Assert.Equal("乙工厂", GridRow(form)["申请单位全称"]);
                 }
                 finally
@@ -150,7 +153,7 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
-        public void A_saved_stage_is_raised_into_the_grid_and_its_report_closes_it()
+        public void A_saved_draft_is_listed_in_the_draft_plan_and_its_report_closes_the_page()
         {
             using (TestEnvironment env = new TestEnvironment())
             {
@@ -166,18 +169,16 @@ namespace OBSARIO.Tests
 
                     Press(control, "navigationPage5", "保存");
 
-                    Assert.Equal(new object[] { "u-1", "计划草案", "0" }, raised.Single());
-                    Assert.Equal("0", GridRow(form)["计划草案"]);
-                    DataRow draft = Query("SELECT * FROM planDraftTable WHERE guid='u-1'").Rows[0];
-                    Assert.Equal(new[] { "文件审查", "某局" }, new[] { draft["审查方式"], draft["审查牵头单位"] });
+                    Assert.Equal(new object[] { "u-1", "计划草案", "2" }, raised.Single());
+                    Assert.Equal("2", GridRow(form)["计划草案"]);
+                    DraftPlanForm draft = new DraftPlanForm();
+                    draft.GridControlBind();
+                    DataRow listed = ((DataTable)draft.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal(new[] { "甲研究所", "文件审查", "某局" }, new[] { listed["申请单位全称"], listed["审查方式"], listed["审查牵头单位"] });
 
-                    // 上报计划草案 flips the saved stage and the page can no longer save it.
-                    EnterpriseTests.Field<DockPanel>(form, "dockPanel申请单位").Visibility = DockVisibility.Visible;
-                    var chosen = TestEnvironment.AnswerFile(env.PathOf("计划草案.zip"));
-                    EnterpriseTests.Call(form, "barButtonItem上报计划草案_ItemClick", null, null);
-                    chosen();
-                    Assert.Equal("1", GridRow(form)["计划草案"]);
-                    Assert.Equal("1", Query("SELECT 计划草案 FROM BusinessStateTable WHERE guid='u-1'").Rows[0][0]);
+                    // Once the draft is reported the page can no longer save it.
+                    draft.WritePackage(new List<string> { "u-1" }, env.PathOf("计划草案.zip"));
+                    control.UpdateAuditState();
                     Assert.False(((CustomHeaderButton)EnterpriseTests.Field<NavigationPage>(control, "navigationPage5").CustomHeaderButtons[0]).Enabled);
                 }
                 finally
@@ -217,9 +218,17 @@ namespace OBSARIO.Tests
                     Press(control, "navigationPage4", "不受理");
 
                     Assert.Contains("退回意见：材料不全", Regex.Replace(WordText(path), "\\s", ""));
-                    Assert.Equal(new object[] { "u-1", "是否受理", "2" }, raised.Single());
-                    Assert.Equal("2", GridRow(form)["是否受理"]);
+                    Assert.Equal(new object[] { "u-1", "是否受理", "1" }, raised.Single());
+                    Assert.Equal("1", GridRow(form)["是否受理"]);
                     Assert.Equal("1", Query("SELECT 武器装备科研生产许可 FROM AcceptTable WHERE guid='u-1'").Rows[0][0]);
+
+                    // 受理 lists the unit in the accept table as accepted.
+                    Press(control, "navigationPage4", "受理");
+                    Assert.Equal("2", GridRow(form)["是否受理"]);
+                    ApplyAcceptTableForm accepted = new ApplyAcceptTableForm();
+                    accepted.GridControlBind();
+                    DataRow listed = ((DataTable)accepted.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal(new[] { "甲研究所", "已受理" }, new[] { listed["申请单位全称"], listed["受理状态"] });
                 }
                 finally
                 {

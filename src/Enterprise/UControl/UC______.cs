@@ -866,7 +866,8 @@ namespace OBSARIO.Enterprise.UControl
                 gridView认证情况.CloseEditor();
                 DataSet set = new DataSet();
                 DataTable marker = NewTable("DataMarkerTable", "guid", "code", "markerName");
-                marker.Rows.Add(guidStr, guidStr, "申请");
+                // 单位代码与实施结果数据包按同一规则算出，接收方据此找到同一单位
+                marker.Rows.Add(guidStr, CommonUtils.UnitCode(txtSocietyCode.Text, txtCompanyCode.Text, txtCompanyName.Text), "申请");
                 set.Tables.Add(marker);
                 foreach (KeyValuePair<string, KeyValuePair<string, Control>> field in fieldEditors)
                 {
