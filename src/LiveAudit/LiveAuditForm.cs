@@ -141,7 +141,7 @@ namespace OBSARIO.LiveAudit
             grids.Clear();
             foreach (DataTable table in auditSet.Tables)
             {
-                DataGridView grid = new DataGridView();
+                DataGridView grid = new 审查表格();
                 grid.Dock = DockStyle.Fill;
                 grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 grid.DataSource = table;
@@ -151,6 +151,24 @@ namespace OBSARIO.LiveAudit
                 grids[table.TableName] = grid;
             }
             设置全局();
+        }
+
+        /// <summary>
+        /// 审查数据的表格：绑定后的当前行不算选中，导出时没有选中行即为全部行。
+        /// </summary>
+        private class 审查表格 : DataGridView
+        {
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                base.OnBindingContextChanged(e);
+                ClearSelection();
+            }
+
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                base.OnHandleCreated(e);
+                ClearSelection();
+            }
         }
 
         private void 设置全局()

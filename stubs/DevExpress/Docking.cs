@@ -89,7 +89,12 @@ namespace DevExpress.XtraBars.Docking
                 floatForm = new Form { Text = Text, StartPosition = FormStartPosition.Manual, ShowInTaskbar = false };
                 floatForm.Location = FloatLocation;
                 floatForm.Size = FloatSize.IsEmpty ? new Size(800, 600) : FloatSize;
-                if (Manager != null && Manager.Form is Form) floatForm.Owner = (Form)Manager.Form;
+                if (Manager != null && Manager.Form is Form)
+                {
+                    floatForm.Owner = (Form)Manager.Form;
+                    // A floating panel closes with its form.
+                    floatForm.Owner.FormClosed += (s, e) => floatForm.Dispose();
+                }
                 floatForm.FormClosing += (s, e) =>
                 {
                     if (e.CloseReason != CloseReason.UserClosing) return;

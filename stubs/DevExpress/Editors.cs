@@ -592,6 +592,8 @@ namespace DevExpress.XtraEditors
         {
             check.Text = Properties.Caption;
             check.AutoCheck = !properties.ReadOnly;
+            // The whole caption shows, in whatever font draws it.
+            if (IsHandleCreated) Width = Math.Max(Width, check.GetPreferredSize(Size.Empty).Width);
         }
     }
 

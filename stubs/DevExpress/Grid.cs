@@ -420,6 +420,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.MultiSelect = optionsSelection.MultiSelect;
             t.AutoSizeRowsMode = optionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             if (appearance.Row.Font != null) t.DefaultCellStyle.Font = appearance.Row.Font;
+            // Chinese text is drawn in a taller fallback font than the row font's own metrics.
+            int height = TextRenderer.MeasureText("汉", t.DefaultCellStyle.Font ?? t.Font).Height + 4;
+            t.RowTemplate.MinimumHeight = height;
+            t.RowTemplate.Height = Math.Max(t.RowTemplate.Height, height);
             t.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             if (!string.IsNullOrEmpty(grid.DataMember) && dataSource is DataSet)
                 t.DataMember = grid.DataMember;

@@ -172,6 +172,30 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
+        public void A_report_holds_every_row_unless_the_user_picks_some()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                LiveAuditForm saved = Form(env);
+                Rows(Set(saved), "不合格项报告列表", 2, (c, i) => null);
+                Set(saved).WriteXml(env.PathOf("audit.xml"), XmlWriteMode.WriteSchema);
+
+                LiveAuditForm form = Form(env);
+                EnterpriseTests.Call(form, "打开审查", env.PathOf("audit.xml"));
+                form.Show();
+                TabControl tabs = EnterpriseTests.Field<TabControl>(form, "tabControl");
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == "不合格项报告列表");
+                Application.DoEvents();
+                Assert.Equal(2, ((DataRow[])EnterpriseTests.Call(form, "选中行", "不合格项报告列表")).Length);
+
+                DataGridView grid = (DataGridView)tabs.SelectedTab.Controls[0];
+                grid.Rows[1].Selected = true;
+                Assert.Equal(new object[] { "不合格事实描述1" }, ((DataRow[])EnterpriseTests.Call(form, "选中行", "不合格项报告列表")).Select(r => r["不合格事实描述"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void The_version_dialog_loads_the_C_clauses_and_the_confirm_dialog_merges_drafts()
         {
             using (TestEnvironment env = new TestEnvironment())

@@ -1592,7 +1592,7 @@ namespace OBSARIO.Enterprise.UControl
             this.memoEdit3.Name = "memoEdit3";
             this.memoEdit3.Properties.ReadOnly = true;
             this.memoEdit3.TabStop = false;
-            this.memoEdit3.Text = "请填写派驻的主要机构部门和申请承制的装备；表格工具栏可新增、插入、移动和删除行。";
+            this.memoEdit3.Text = "请填写派驻的主要机构部门和申请承制的装备；表格工具栏可新增、向上移动、向下移动和删除行。";
             // 
             // tableLayoutPanel2
             // 
