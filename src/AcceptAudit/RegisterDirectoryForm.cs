@@ -361,12 +361,11 @@ namespace OBSARIO.AcceptAudit
                     SaveDataFunc("0");//列入名录表
                     AddDataTo历史注册申报处理意见("2");//已列入注册申报表
                     
-                    // The other form is optional. When none is returned only this entry is
-                    // updated.
+                    // The unit's detail window, when one shows it, is refreshed.
+                    SpecificForm.SaveData注册申报表(detailguid, "0");
                     SpecificForm specificForm = Common.Tool.GetSpecificForm();
-                    if (specificForm != null)
+                    if (specificForm != null && specificForm.DetailGuid == detailguid)
                     {
-                        specificForm.SaveData注册申报表("0");
                         specificForm.RefreshData();
 
                     }
@@ -396,10 +395,10 @@ namespace OBSARIO.AcceptAudit
                     }
                     SaveDataFunc("1");//不列入名录表
                     AddDataTo历史注册申报处理意见("1");//不列入注册申报表
+                    SpecificForm.SaveData注册申报表(detailguid, "1");
                     SpecificForm specificForm = Common.Tool.GetSpecificForm();
-                    if (specificForm != null)
+                    if (specificForm != null && specificForm.DetailGuid == detailguid)
                     {
-                        specificForm.SaveData注册申报表("1");
                         specificForm.RefreshData();
                     }
                     XtraMessageBox.Show(string.Format("<{0}>标记为不列入注册申报表。", this.txt单位名称.Text), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -326,9 +326,9 @@ namespace OBSARIO.AcceptAudit
 		/// <summary>
 		/// 记录该单位是否列入注册申报表（"0" 列入，"1" 不列入）。
 		/// </summary>
-		public void SaveData注册申报表(string flag)
+		public static void SaveData注册申报表(string guid, string flag)
 		{
-			string text = Convert.ToString(this.dbHelper.ExecuteScalar("SELECT internalCode FROM RegistrationAndDeclarationTable WHERE guid=@guid", new SQLiteParameter("@guid", this.detailGuid)));
+			string text = Convert.ToString(new DBHelper().ExecuteScalar("SELECT internalCode FROM RegistrationAndDeclarationTable WHERE guid=@guid", new SQLiteParameter("@guid", guid)));
 			if (string.IsNullOrEmpty(text))
 			{
 				text = "insert into RegistrationAndDeclarationTable(internalCode,guid,注册批次,isDel) values (@internalCode,@guid,@注册批次,@isDel);";
@@ -337,7 +337,7 @@ namespace OBSARIO.AcceptAudit
 			{
 				text = "update RegistrationAndDeclarationTable set isDel=@isDel where guid=@guid;";
 			}
-			this.dbHelper.ExecuteNonQuery(text, new SQLiteParameter("@internalCode", Guid.NewGuid().ToString()), new SQLiteParameter("@guid", this.detailGuid), new SQLiteParameter("@注册批次", DateTime.Now.ToString("yyyy-MM")), new SQLiteParameter("@isDel", flag));
+			new DBHelper().ExecuteNonQuery(text, new SQLiteParameter("@internalCode", Guid.NewGuid().ToString()), new SQLiteParameter("@guid", guid), new SQLiteParameter("@注册批次", DateTime.Now.ToString("yyyy-MM")), new SQLiteParameter("@isDel", flag));
 		}
 
 		/// <summary>

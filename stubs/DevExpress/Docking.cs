@@ -177,10 +177,13 @@ namespace DevExpress.XtraBars.Docking
         public Image Image { get; set; }
         public ButtonStyle Style { get; set; }
         public string ToolTip { get; set; }
-        public bool Enabled { get; set; }
+        public bool Enabled { get { return enabled; } set { enabled = value; if (Item != null) Item.Enabled = value; } }
         public bool Visible { get; set; }
         public bool Checked { get; set; }
         public object Tag { get; set; }
+        bool enabled;
+        /// <summary>The header item that shows this button.</summary>
+        internal System.Windows.Forms.ToolStripItem Item;
         public IButtonProperties Properties { get { return new IButtonProperties(this); } }
     }
 }
@@ -387,6 +390,8 @@ namespace DevExpress.XtraBars.Navigation
         /// <summary>Presses a header button as a user would.</summary>
         public void PressButton(IButton button)
         {
+            var custom = button as DevExpress.XtraBars.Docking.CustomHeaderButton;
+            if (custom != null && !custom.Enabled) return;
             button.Checked = !button.Checked;
             if (CustomButtonChecked != null) CustomButtonChecked(this, new ButtonEventArgs(button));
         }
@@ -400,6 +405,8 @@ namespace DevExpress.XtraBars.Navigation
                 IButton button = b;
                 ToolStripButton item = new ToolStripButton(b.Caption) { Alignment = ToolStripItemAlignment.Right };
                 item.Click += (s, e) => PressButton(button);
+                var custom = b as DevExpress.XtraBars.Docking.CustomHeaderButton;
+                if (custom != null) { custom.Item = item; item.Enabled = custom.Enabled; }
                 header.Items.Add(item);
             }
             header.SendToBack();

@@ -615,7 +615,12 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex
         {
             get { return selectedIndex; }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            set
+            {
+                int index = value >= 0 && value < Properties.Items.Count ? value : -1;
+                EditValue = index < 0 ? null : Properties.Items[index].Value;
+                Select(index);
+            }
         }
 
         protected override void ShowValue(object value)

@@ -378,7 +378,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 t.RowPostPaint += PaintIndicator;
                 t.CellFormatting += FormatCell;
                 t.DataError += (s, e) => e.ThrowException = false;
+                // Mono sizes rows before their cells are measured: size them again once bound.
+                t.DataBindingComplete += (s, e) => FitRows(t);
+                t.ColumnWidthChanged += (s, e) => FitRows(t);
             }
+        }
+
+        void FitRows(DataGridView t)
+        {
+            if (optionsView.RowAutoHeight) t.AutoResizeRows(DataGridViewAutoSizeRowsMode.AllCells);
         }
 
         DataGridView Table { get { return grid == null ? null : grid.Table; } }
@@ -400,6 +408,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewColumn col;
                 if (c.ColumnEdit is RepositoryItemCheckEdit)
                     col = new DataGridViewCheckBoxColumn();
+                else if (c.ColumnEdit is RepositoryItemMemoEdit)
+                    col = new DataGridViewTextBoxColumn { CellTemplate = new MemoCell() };
                 else
                     col = new DataGridViewTextBoxColumn();
                 col.Name = c.Name ?? c.FieldName;
@@ -545,6 +555,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;
             if (!a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
             if (a.Font != null) e.CellStyle.Font = a.Font;
+        }
+
+        /// <summary>A memo column's cell: shows every line of its text; the row grows to hold them.</summary>
+        class MemoCell : DataGridViewTextBoxCell
+        {
+            const TextFormatFlags Flags = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter;
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState,
+                object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                // Mono's text cell draws one line only: it paints the background and border, the text is drawn here.
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, "", errorText, cellStyle, advancedBorderStyle, paintParts);
+                Color color = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
+                TextRenderer.DrawText(graphics, Convert.ToString(formattedValue), cellStyle.Font, Rectangle.Inflate(cellBounds, -2, -1), color, Flags);
+            }
+
+            protected override Size GetPreferredSize(Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex, Size constraintSize)
+            {
+                string text = Convert.ToString(GetValue(rowIndex));
+                Size size = TextRenderer.MeasureText(text.Length == 0 ? "汉" : text, cellStyle.Font, new Size(Math.Max(1, OwningColumn.Width - 4), int.MaxValue), Flags);
+                return new Size(size.Width + 4, size.Height + 4);
+            }
         }
 
         void PaintIndicator(object sender, DataGridViewRowPostPaintEventArgs e)

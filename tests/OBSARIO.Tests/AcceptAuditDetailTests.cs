@@ -239,7 +239,7 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
-        public void Not_listing_needs_an_opinion_then_records_it()
+        public void Not_listing_needs_an_opinion_then_records_it_for_its_own_unit()
         {
             using (new TestEnvironment())
             using (SpecificForm detail = new SpecificForm())
@@ -247,6 +247,9 @@ namespace OBSARIO.Tests
                 try
                 {
                     RegisterDirectoryForm form = Registration(detail);
+                    // The detail window has since been switched to another unit.
+                    Sql("INSERT INTO BasicTable(guid, 申请单位全称) VALUES ('g-2', '乙工厂');");
+                    detail.DetailGuid = "g-2";
                     Sql("DELETE FROM RegistrationAndDeclarationTable;");
                     SimpleButton button = Control<SimpleButton>(form, "simpleButton不列入名录表");
                     var told = TestEnvironment.Answer("确定");
@@ -261,6 +264,7 @@ namespace OBSARIO.Tests
                     Assert.Equal("1", Scalar("SELECT 注册上报 FROM BusinessStateTable WHERE guid='g-1'"));
                     Assert.Equal("1", Scalar("SELECT isDel FROM RegistrationAndDirectoryTable WHERE guid='g-1'"));
                     Assert.Equal("1", Scalar("SELECT isDel FROM RegistrationAndDeclarationTable WHERE guid='g-1'"));
+                    Assert.Equal("0", Scalar("SELECT COUNT(*) FROM RegistrationAndDeclarationTable WHERE guid='g-2'"));
                     Assert.Equal("材料不全", Scalar("SELECT 处理意见 FROM HistoryRegistrationOpinion WHERE guid='g-1' AND 处理状态='不列入注册申报表'"));
                     form.Close();
                 }

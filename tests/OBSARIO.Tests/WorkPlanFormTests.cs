@@ -179,7 +179,8 @@ namespace OBSARIO.Tests
                     // Once the draft is reported the page can no longer save it.
                     draft.WritePackage(new List<string> { "u-1" }, env.PathOf("计划草案.zip"));
                     control.UpdateAuditState();
-                    Assert.False(((CustomHeaderButton)EnterpriseTests.Field<NavigationPage>(control, "navigationPage5").CustomHeaderButtons[0]).Enabled);
+                    Press(control, "navigationPage5", "保存");
+                    Assert.Equal("3", Query("SELECT 计划草案 FROM BusinessStateTable WHERE guid='u-1'").Rows[0][0]);
                 }
                 finally
                 {
