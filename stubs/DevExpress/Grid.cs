@@ -573,8 +573,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             protected override Size GetPreferredSize(Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex, Size constraintSize)
             {
-                string text = Convert.ToString(GetValue(rowIndex));
-                Size size = TextRenderer.MeasureText(text.Length == 0 ? "汉" : text, cellStyle.Font, new Size(Math.Max(1, OwningColumn.Width - 4), int.MaxValue), Flags);
+                Size size = TextRenderer.MeasureText(Convert.ToString(GetValue(rowIndex)), cellStyle.Font, new Size(Math.Max(1, OwningColumn.Width - 4), int.MaxValue), Flags);
                 return new Size(size.Width + 4, size.Height + 4);
             }
         }
