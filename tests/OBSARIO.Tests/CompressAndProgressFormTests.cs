@@ -1,4 +1,7 @@
 using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using OBSARIO.Enterprise.UControl;
 using Xunit;
 
@@ -48,6 +51,40 @@ namespace OBSARIO.Tests
             form.CloseForm();
             form.ShowDialog();
             Assert.False(form.Visible);
+        }
+
+        [Fact]
+        public void A_close_that_comes_while_the_workers_box_disables_the_form_still_ends_it()
+        {
+            using (new TestEnvironment())
+            {
+                CompressAndProgressForm form = new CompressAndProgressForm();
+                bool closed = false;
+                Thread worker = null;
+                form.Shown += delegate
+                {
+                    // As an import's worker does: the box it shows on its own thread disables the
+                    // progress window, and the close comes in while the box is up.
+                    worker = new Thread(() =>
+                    {
+                        var told = TestEnvironment.Answer("确定", box =>
+                        {
+                            if (!TestEnvironment.IsNotice(box) || form.Enabled) return false;
+                            form.CloseForm();
+                            closed = SpinWait.SpinUntil(() => !form.Visible, 5000);
+                            return true;
+                        });
+                        XtraMessageBox.Show("接收成功。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        told();
+                        if (!closed) form.BeginInvoke(new MethodInvoker(form.Hide));
+                    });
+                    worker.IsBackground = true;
+                    worker.Start();
+                };
+                form.ShowDialog();
+                worker.Join();
+                Assert.True(closed);
+            }
         }
     }
 }

@@ -82,7 +82,7 @@ namespace OBSARIO.Enterprise.UControl
                     return;
                 }
             }
-            BeginInvoke(new MethodInvoker(Close));
+            BeginInvoke(new MethodInvoker(EndDialog));
         }
 
         protected override void OnShown(EventArgs e)
@@ -93,9 +93,18 @@ namespace OBSARIO.Enterprise.UControl
             {
                 if (closeRequested)
                 {
-                    BeginInvoke(new MethodInvoker(Close));
+                    BeginInvoke(new MethodInvoker(EndDialog));
                 }
             }
+        }
+
+        /// <summary>
+        /// 以 DialogResult 结束模态显示：导入线程随后显示的消息框会禁用本窗体，
+        /// 此时 Close 发出的 WM_CLOSE 会被忽略，窗体就一直开着。
+        /// </summary>
+        void EndDialog()
+        {
+            DialogResult = DialogResult.OK;
         }
 
         void ShowPending()
