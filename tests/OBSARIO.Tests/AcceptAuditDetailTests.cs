@@ -51,6 +51,7 @@ namespace OBSARIO.Tests
         /// </summary>
         static Thread Choose(string path)
         {
+            bool done = false;
             Thread watcher = new Thread(() =>
             {
                 DateTime until = DateTime.Now.AddSeconds(30);
@@ -60,12 +61,14 @@ namespace OBSARIO.Tests
                     {
                         Button button = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
                         if (button == null || !form.IsHandleCreated) continue;
-                        form.Invoke((MethodInvoker)(() =>
+                        TestEnvironment.OnThreadOf(form, () =>
                         {
+                            if (done) return;
                             foreach (ComboBox box in All(form).OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown)) box.Text = path;
                             button.PerformClick();
-                        }));
-                        return;
+                            done = true;
+                        });
+                        if (done) return;
                     }
                     Thread.Sleep(50);
                 }

@@ -95,6 +95,7 @@ namespace OBSARIO.Tests
         public static Func<string> Answer(string buttonText, Func<Form, bool> fill)
         {
             string seen = null;
+            bool done = false;
             Thread watcher = new Thread(() =>
             {
                 DateTime until = DateTime.Now.AddSeconds(120);
@@ -103,10 +104,9 @@ namespace OBSARIO.Tests
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                     {
                         if (!form.IsHandleCreated || !form.Visible) continue;
-                        bool done = false;
-                        form.Invoke((MethodInvoker)(() =>
+                        OnThreadOf(form, () =>
                         {
-                            if (fill != null && !fill(form)) return;
+                            if (done || fill != null && !fill(form)) return;
                             IButtonControl button = buttonText == null
                                 ? form.AcceptButton ?? All(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save")
                                 : Find(form, buttonText);
@@ -114,7 +114,7 @@ namespace OBSARIO.Tests
                             seen = string.Join("\n", form.Controls.Cast<Control>().SelectMany(Texts).ToArray());
                             button.PerformClick();
                             done = true;
-                        }));
+                        });
                         if (done) return;
                     }
                     Thread.Sleep(50);
@@ -123,6 +123,23 @@ namespace OBSARIO.Tests
             watcher.IsBackground = true;
             watcher.Start();
             return () => { watcher.Join(); return seen; };
+        }
+
+        /// <summary>
+        /// Runs action on the form's own thread and waits for it a while: under Mono a call
+        /// posted to a window that closes meanwhile, or to a box whose worker thread has ended,
+        /// never runs, and Invoke would wait for it for ever.
+        /// </summary>
+        internal static void OnThreadOf(Form form, MethodInvoker action)
+        {
+            try
+            {
+                form.BeginInvoke(action).AsyncWaitHandle.WaitOne(2000);
+            }
+            catch (InvalidOperationException)
+            {
+                // The window's handle went away since it was seen.
+            }
         }
 
         /// <summary>Every text a dialog shows.</summary>
