@@ -4,7 +4,6 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DocumentFormat.OpenXml.Packaging;
@@ -43,44 +42,6 @@ namespace OBSARIO.Tests
         static T Control<T>(object form, string name) where T : class
         {
             return Field<T>(form, name);
-        }
-
-        /// <summary>
-        /// Picks the file in the next file dialog as a user would: types the path in its name box
-        /// and presses its open or save button.
-        /// </summary>
-        static Thread Choose(string path)
-        {
-            bool done = false;
-            Thread watcher = new Thread(() =>
-            {
-                DateTime until = DateTime.Now.AddSeconds(30);
-                while (DateTime.Now < until)
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        Button button = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
-                        if (button == null || !form.IsHandleCreated) continue;
-                        TestEnvironment.OnThreadOf(form, () =>
-                        {
-                            if (done) return;
-                            foreach (ComboBox box in All(form).OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown)) box.Text = path;
-                            button.PerformClick();
-                            done = true;
-                        });
-                        if (done) return;
-                    }
-                    Thread.Sleep(50);
-                }
-            });
-            watcher.IsBackground = true;
-            watcher.Start();
-            return watcher;
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
         [Fact]
@@ -138,9 +99,9 @@ namespace OBSARIO.Tests
                 ButtonEdit slot = Control<ButtonEdit>(form, "buttonEdit法人资格");
                 Assert.False(slot.Properties.Buttons[1].Enabled);
 
-                Thread chosen = Choose(source);
+                var chosen = TestEnvironment.AnswerFile(source);
                 slot.PerformClick(slot.Properties.Buttons[0]);
-                chosen.Join();
+                chosen();
                 string stored = env.PathOf("AcceptAuditFile", "annex", "g-1", "AccessoryFile", "frzg.pdf");
                 Assert.Equal("%PDF-1", File.ReadAllText(stored));
                 Assert.Equal("营业执照.pdf", slot.Text);
@@ -148,10 +109,10 @@ namespace OBSARIO.Tests
                 Assert.Equal("营业执照.pdf", Scalar("SELECT MaterialName FROM ProveMaterialTable WHERE guid='g-1' AND MaterialID='frzg' AND isDel is null"));
 
                 string copy = env.PathOf("下载.pdf");
-                chosen = Choose(copy);
+                chosen = TestEnvironment.AnswerFile(copy);
                 var done = TestEnvironment.Answer("确定");
                 slot.PerformClick(slot.Properties.Buttons[1]);
-                chosen.Join();
+                chosen();
                 Assert.Contains("下载完毕", done());
                 Assert.Equal("%PDF-1", File.ReadAllText(copy));
 
@@ -185,9 +146,9 @@ namespace OBSARIO.Tests
                 using (PDFViewForm form = Attachments(env, "2"))
                 {
                     ButtonEdit slot = Control<ButtonEdit>(form, "buttonEdit预审查记录单");
-                    Thread chosen = Choose(source);
+                    var chosen = TestEnvironment.AnswerFile(source);
                     slot.PerformClick(slot.Properties.Buttons[0]);
-                    chosen.Join();
+                    chosen();
                 }
                 Assert.True(File.Exists(env.PathOf("AcceptAuditFile", "annex", "g-1", "AccessoryFile", "yscjld.pdf")));
                 using (PDFViewForm again = Attachments(env, "2"))

@@ -130,7 +130,7 @@ namespace OBSARIO.Tests
         /// posted to a window that closes meanwhile, or to a box whose worker thread has ended,
         /// never runs, and Invoke would wait for it for ever.
         /// </summary>
-        internal static void OnThreadOf(Form form, MethodInvoker action)
+        static void OnThreadOf(Form form, MethodInvoker action)
         {
             try
             {
