@@ -101,7 +101,7 @@ namespace OBSARIO.Tests
                 DateTime until = DateTime.Now.AddSeconds(120);
                 while (DateTime.Now < until)
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    foreach (Form form in OpenForms())
                     {
                         if (!form.IsHandleCreated || !form.Visible) continue;
                         OnThreadOf(form, () =>
@@ -123,6 +123,24 @@ namespace OBSARIO.Tests
             watcher.IsBackground = true;
             watcher.Start();
             return () => { watcher.Join(); return seen; };
+        }
+
+        /// <summary>
+        /// The open windows, read from a watcher's thread while the windows' threads open and
+        /// close them: a read that meets a change finds none this time. An exception would end
+        /// the watcher silently (the test host keeps the legacy unhandled-exception policy) and
+        /// leave its dialog waiting for ever.
+        /// </summary>
+        static Form[] OpenForms()
+        {
+            try
+            {
+                return Application.OpenForms.Cast<Form>().ToArray();
+            }
+            catch (InvalidOperationException)
+            {
+                return new Form[0];
+            }
         }
 
         /// <summary>
