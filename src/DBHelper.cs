@@ -5,9 +5,9 @@ using System.Data.SQLite;
 using System.Data;
 
 /// <summary>
-/// This class wraps one lazily opened SQLite connection and one shared command. Every Execute
-/// method tears both down in its finally block, so each call works on a freshly opened connection
-/// and a new command.
+/// This class wraps one lazily opened SQLite connection and one shared command. Outside a
+/// transaction every Execute method tears both down in its finally block, so each call works on a
+/// freshly opened connection and a new command.
 /// </summary>
 public class DBHelper
 {
@@ -43,8 +43,8 @@ public class DBHelper
 
     public void BegionTransaction()
     {
-        // The flag is set before the connection is obtained. If opening fails, Dispose is what
-        // clears it again.
+        // The flag is set before the connection is obtained. If opening fails, it is cleared
+        // again.
         isTransaction = true;
         try
         {
@@ -52,6 +52,7 @@ public class DBHelper
         }
         catch (Exception ex)
         {
+            isTransaction = false;
             this.Dispose();
             throw ex;  //继续将异常抛出
         }
@@ -148,12 +149,14 @@ public class DBHelper
             // When a transaction is active, a failed command rolls it back before the error is
             // rethrown.
             if (isTransaction)
-                trans.Rollback();
+                RollBack();
             throw ex;           //继续将异常抛出
         }
         finally
         {
-            this.Dispose();
+            // Inside a transaction the connection stays open until Commit or RollBack.
+            if (!isTransaction)
+                this.Dispose();
         }
         return result;
     }
@@ -179,14 +182,15 @@ public class DBHelper
             if (isTransaction)
             {
 
-                trans.Rollback();
+                RollBack();
             }
             throw ex;           //继续将异常抛出
 
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return result;
     }
@@ -212,7 +216,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         // Both no row (null) and SQL NULL (DBNull) are returned as null, so callers test only for
         // null.
@@ -245,7 +250,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         if (object.Equals(result, null) || object.Equals(result, DBNull.Value))
             result = null;
@@ -275,7 +281,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dt;
     }
@@ -302,7 +309,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dt;
     }
@@ -329,7 +337,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dataSet;
     }
@@ -357,7 +366,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dataSet;
     }
@@ -388,13 +398,14 @@ public class DBHelper
             if (isTransaction)
             {
 
-                trans.Rollback();
+                RollBack();
             }
             throw ex;           //继续将异常抛出
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return result;
     }
@@ -421,14 +432,15 @@ public class DBHelper
             if (isTransaction)
             {
 
-                trans.Rollback();
+                RollBack();
             }
             throw ex;           //继续将异常抛出
 
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return result;
 
@@ -457,7 +469,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         // A DBNull result is converted to null here, matching the stored procedure variant.
         if (object.Equals(result, null) || object.Equals(result, DBNull.Value))
@@ -489,7 +502,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         if (object.Equals(result, null) || object.Equals(result, DBNull.Value))
             result = null;
@@ -520,7 +534,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dt;
 
@@ -550,7 +565,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dt;
 
@@ -579,7 +595,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dataSet;
 
@@ -611,7 +628,8 @@ public class DBHelper
         }
         finally
         {
-            this.Dispose();
+            if (!isTransaction)
+                this.Dispose();
         }
         return dataSet;
 

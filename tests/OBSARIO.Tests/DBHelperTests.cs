@@ -15,7 +15,7 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
-        public void DistinctTableData_in_a_committed_transaction_updates_matching_keys_and_inserts_new_ones()
+        public void A_committed_transaction_keeps_its_statements_and_DistinctTableData_updates_matching_keys_and_inserts_new_ones()
         {
             using (new TestEnvironment())
             {
@@ -26,13 +26,15 @@ namespace OBSARIO.Tests
 
                 db.BegionTransaction();
                 db.DistinctTableData(Basic(new[] { "g2", "乙单位（改）" }, new[] { "g3", "丙单位" }), "guid");
+                db.ExecuteNonQuery("INSERT INTO BasicTable(guid, 申请单位全称) VALUES ('g4', '丁单位')");
                 db.Commit();
 
                 DataTable stored = new DBHelper().ExecuteDataTable("SELECT guid, 申请单位全称 FROM BasicTable ORDER BY guid");
-                Assert.Equal(3, stored.Rows.Count);
+                Assert.Equal(4, stored.Rows.Count);
                 Assert.Equal("甲单位", stored.Rows[0]["申请单位全称"]);
                 Assert.Equal("乙单位（改）", stored.Rows[1]["申请单位全称"]);
                 Assert.Equal("丙单位", stored.Rows[2]["申请单位全称"]);
+                Assert.Equal("丁单位", stored.Rows[3]["申请单位全称"]);
             }
         }
 
