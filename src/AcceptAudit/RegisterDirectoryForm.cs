@@ -216,16 +216,15 @@ namespace OBSARIO.AcceptAudit
                     new System.Data.SQLite.SQLiteParameter("@isDel", System.Data.DbType.String)
             };
 
-            // Insert only when no row is known yet. The new id is kept in the field, so later
-            // saves in the same form update that row.
+            // Insert only when no row is known yet. The new id is kept in the field once the row is
+            // written, so later saves in the same form update that row.
             if (String.IsNullOrEmpty(registerDirectoryId))
             {
                 sb.Append("insert into RegistrationAndDirectoryTable(");
                 sb.Append("internalCode,guid,资格证书编号,装备承制单位类别,发证日期,有效期限,单位名称,单位代号,所属部门,单位性质,统一社会信用代码,保密等级,联系电话,法定代表人,注册地址,经营地址,备注,名录批次,名录注册处理意见,isDel)");
                 sb.Append(" values (");
                 sb.Append("@internalCode,@guid,@资格证书编号,@装备承制单位类别,@发证日期,@有效期限,@单位名称,@单位代号,@所属部门,@单位性质,@统一社会信用代码,@保密等级,@联系电话,@法定代表人,@注册地址,@经营地址,@备注,@名录批次,@名录注册处理意见,@isDel);");
-                registerDirectoryId = Guid.NewGuid().ToString();
-                parameters[0].Value = registerDirectoryId;
+                parameters[0].Value = Guid.NewGuid().ToString();
             }
             else
             {
@@ -266,6 +265,7 @@ namespace OBSARIO.AcceptAudit
             try
             {
                 dbHelper.ExecuteNonQuery(sb.ToString(), parameters);
+                registerDirectoryId = Convert.ToString(parameters[0].Value);
                 // An empty grid skips the equipment sync, so earlier saved rows are left as they
                 // were.
                 if (dtPost.Rows.Count > 0)
@@ -310,16 +310,15 @@ namespace OBSARIO.AcceptAudit
                     new SQLiteParameter("@处理意见", DbType.String)
             };
             // A new history row is needed when none exists yet or when the business state asks for
-            // one. Clearing the flag makes later clicks in this form update the same row.
+            // one. Once it is written, clearing the flag makes later clicks in this form update the
+            // same row.
             if (string.IsNullOrEmpty(historyId注册申报) || isAddHistory注册申报)
             {   
-                isAddHistory注册申报 = false;
                 sb.Append("insert into HistoryRegistrationOpinion(");
                 sb.Append("internalCode,guid,处理日期,处理单位,处理状态,处理意见)");
                 sb.Append(" values (");
                 sb.Append("@internalCode,@guid,@处理日期,@处理单位,@处理状态,@处理意见);");
-                historyId注册申报 = Guid.NewGuid().ToString();
-                parameters[0].Value = historyId注册申报;
+                parameters[0].Value = Guid.NewGuid().ToString();
             }
             else
             {
@@ -340,11 +339,14 @@ namespace OBSARIO.AcceptAudit
                 // change together. The value comes only from the two buttons here.
                 sb.Append(" update BusinessStateTable set 注册上报='" + value+"',历史注册申报标识='0' where guid=@guid;");
                 dbHelper.ExecuteNonQuery(sb.ToString(), parameters);
+                historyId注册申报 = Convert.ToString(parameters[0].Value);
+                isAddHistory注册申报 = false;
             }
             catch (Exception ex)
             {
-                // Failures are only logged, so the caller goes on and still reports success.
+                // Failures are logged and rethrown, so the button handlers show them.
                 OBSARIO.Common.Logger.Append("增加历史注册申报意见的时候出现错误。", ex.Message);
+                throw;
             }
         }
         /// <summary>
@@ -446,11 +448,12 @@ namespace OBSARIO.AcceptAudit
             
             try
             {
-                // In the editing versions the current fields and grid are saved with isDel "1"
-                // before export, so the exported table holds the latest edits.
+                // In the editing versions the current fields and grid are saved before export, with
+                // the entry's stored isDel ("1" for a new entry), so the exported table holds the
+                // latest edits and the listing stays as it was.
                 if (is军种装备部)
                 {
-                    SaveDataFunc("1");
+                    SaveDataFunc(Convert.ToString(dbHelper.ExecuteScalar("SELECT isDel FROM RegistrationAndDirectoryTable WHERE guid=@guid", new SQLiteParameter("@guid", detailguid)) ?? "1"));
                 }
                 StringBuilder sb = new StringBuilder();
                 // The data is read back from the database, not the controls, so fields that were

@@ -177,9 +177,9 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
-        public void Listing_from_the_detail_window_records_it_in_every_table()
+        public void Listing_from_the_detail_window_records_it_in_every_table_and_an_export_keeps_it()
         {
-            using (new TestEnvironment())
+            using (TestEnvironment env = new TestEnvironment())
             using (SpecificForm detail = new SpecificForm())
             {
                 try
@@ -193,6 +193,15 @@ namespace OBSARIO.Tests
                     Assert.Equal("0", Scalar("SELECT isDel FROM RegistrationAndDirectoryTable WHERE guid='g-1'"));
                     Assert.Equal("0", Scalar("SELECT isDel FROM RegistrationAndDeclarationTable WHERE guid='g-1'"));
                     Assert.Equal("已列入注册申报表", Scalar("SELECT 处理状态 FROM HistoryRegistrationOpinion WHERE guid='g-1'"));
+
+                    // The export saves the entry first; its template lies beside the program, which in
+                    // a test run is the test host, so only the save is looked at.
+                    var saved = TestEnvironment.AnswerFile(env.PathOf("名录.docx"));
+                    told = TestEnvironment.Answer("确定");
+                    Control<SimpleButton>(form, "simpleButton导出Word文档").PerformClick();
+                    saved();
+                    told();
+                    Assert.Equal("0", Scalar("SELECT isDel FROM RegistrationAndDirectoryTable WHERE guid='g-1'"));
                     form.Close();
                 }
                 finally
