@@ -1563,7 +1563,9 @@ namespace OBSARIO
                 {
                     System.IO.Directory.CreateDirectory(path);
                 }
-                string sourcePath = System.IO.Directory.GetCurrentDirectory() + "\\Data";
+                // The database lies where the connection string's |DataDirectory| points: the
+                // program's folder unless it is set.
+                string sourcePath = (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? Application.StartupPath) + "\\Data";
                 if (!System.IO.Directory.Exists(sourcePath))
                 {
                     System.IO.Directory.CreateDirectory(sourcePath);
@@ -1603,7 +1605,7 @@ namespace OBSARIO
                 {
                     System.IO.Directory.CreateDirectory(targetPath);
                 }
-                string sourcePath = System.IO.Directory.GetCurrentDirectory() + "\\Data";
+                string sourcePath = (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? Application.StartupPath) + "\\Data";
                 if (!System.IO.Directory.Exists(sourcePath))
                 {
                     System.IO.Directory.CreateDirectory(sourcePath);
@@ -1627,6 +1629,7 @@ namespace OBSARIO
                 }
                 catch (Exception fileCopyEx)
                 {
+                    Program.CloseWaitForm();
                     XtraMessageBox.Show(fileCopyEx.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }

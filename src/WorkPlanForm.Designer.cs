@@ -298,7 +298,7 @@ namespace OBSARIO
             this.gridColumn5.FieldName = "importTime";
             this.gridColumn5.GroupFormat.FormatString = "yyyy年M月";
             this.gridColumn5.GroupFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.gridColumn5.GroupInterval = DevExpress.XtraGrid.ColumnGroupInterval.Date;
+            this.gridColumn5.GroupInterval = DevExpress.XtraGrid.ColumnGroupInterval.DateMonth;
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 2;

@@ -440,6 +440,7 @@ namespace OBSARIO.AcceptAudit
                         catch (Exception err)
                         {
                             XtraMessageBox.Show("操作失败，错误信息：" + err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return "";
                         }
                         return originalFileName;
                     }
@@ -512,6 +513,7 @@ namespace OBSARIO.AcceptAudit
                     catch (Exception err)
                     {
                         XtraMessageBox.Show("操作失败，错误信息：" + err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return "";
                     }
                     return originalFileName;
                 }
@@ -616,8 +618,8 @@ namespace OBSARIO.AcceptAudit
             if (e.Button.Index == 0) // 上传
             {
                 string fileName = this.UpLoadFileFunc(materialID);
-                // An empty name means the user cancelled or the guid was missing, so the slot
-                // keeps its current text.
+                // An empty name means the user cancelled, the guid was missing or the upload
+                // failed, so the slot keeps its current text.
                 if (!string.IsNullOrEmpty(fileName))
                 {
                     this.buttonEdit法人资格.Tag = materialID;

@@ -260,11 +260,14 @@ namespace OBSARIO.Tests
                 var sure = TestEnvironment.Answer("确定", form => TestEnvironment.TextOf(form).Contains("确认备份"));
                 var chosen = TestEnvironment.AnswerFile(bak);
                 var done = TestEnvironment.Answer("确定", form => All(form).Any(c => c.Text.Contains("备份数据成功")));
+                // A file dialog may leave the working folder elsewhere; the database stays put.
+                Directory.SetCurrentDirectory(Directory.CreateDirectory(env.PathOf("elsewhere")).FullName);
                 EnterpriseTests.Call(main, "barButtonItem备份数据_ItemClick", null, null);
                 sure();
                 chosen();
                 done();
                 Assert.True(File.Exists(bak));
+                Directory.SetCurrentDirectory(env.Folder);
 
                 new DBHelper().ExecuteNonQuery("DELETE FROM BasicTable");
                 sure = TestEnvironment.Answer("确定", form => TestEnvironment.TextOf(form).Contains("是否继续"));
