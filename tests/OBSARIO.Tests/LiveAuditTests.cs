@@ -172,6 +172,28 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
+        public void The_sign_in_sheet_grows_the_unit_part_and_makes_its_own_folder()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                DataSet set = Set(Form(env));
+                set.Tables["审查报告"].Rows[0]["首次会议"] = "2026-03-02|08:30|09:30";
+                Rows(set, "审查代表名单", 16, (c, i) => c == "分类" ? (i < 2 ? "审查组" : "受审查单位人员") : c == "姓名" ? (i < 2 ? "军方" : "单位") + i : null);
+                Assert.False(Directory.Exists(Path.Combine(Directory.GetCurrentDirectory(), "ExportWordFile")));
+                string docx = OBSARIO.LiveAudit.Common.WordHelper.ExportWord首末次会议签到表(env.PathOf("签到表.docx"), set);
+                using (WordprocessingDocument word = WordprocessingDocument.Open(docx, false))
+                {
+                    string[] rows = word.MainDocumentPart.Document.Body.Elements<W.Table>().First().Elements<W.TableRow>().Select(r => r.InnerText).ToArray();
+                    int heading = Array.FindIndex(rows, r => r.Contains("受审查单位人员"));
+                    Assert.Equal(13, heading);
+                    Assert.Contains("单位2", rows[13]);
+                    Assert.Contains("单位15", rows[26]);
+                    Assert.Equal(27, rows.Length);
+                }
+            }
+        }
+
+        [Fact]
         public void A_report_holds_every_row_unless_the_user_picks_some()
         {
             using (TestEnvironment env = new TestEnvironment())
