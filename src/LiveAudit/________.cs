@@ -886,8 +886,8 @@ namespace OBSARIO.LiveAudit
                 row["不符合项事实描述"] = this.memoEdit8.Text.Trim();
                 row["整改验证情况确认描述"] = this.memoEdit11.Text.Trim();
                 row["审查员日期"] = this.dateEdit不符合项报告审查员日期.DateTime.ToString("yyyy-MM-dd");
-                row["审查组长1日期"] = this.dateEdit不符合项报告审查员日期.DateTime.ToString("yyyy-MM-dd");
-                row["受审查单位代表日期"] = this.dateEdit不符合项报告审查员日期.DateTime.ToString("yyyy-MM-dd");
+                row["审查组长1日期"] = this.dateEdit不符合项报告审查组长1日期.DateTime.ToString("yyyy-MM-dd");
+                row["受审查单位代表日期"] = this.dateEdit不符合项报告申请单位代表日期.DateTime.ToString("yyyy-MM-dd");
                 row["军事代表日期"] = this.dateEdit不符合项报告军事代表日期.DateTime.ToString("yyyy-MM-dd");
                 row["审查组长2日期"] = this.dateEdit不符合项报告审查组长2日期.DateTime.ToString("yyyy-MM-dd");
                 row["审查员"] = this.textEdit不符合项报告审查员.Text.Trim();
