@@ -1409,7 +1409,7 @@ namespace OBSARIO.LiveAudit.Common
             {
 
                 DataTable tableOfReport = dataset.Tables["审查报告"];
-                if (tableOfReport != null)
+                if (tableOfReport != null && tableOfReport.Rows.Count > 0)
                 {
                     DataRow row = tableOfReport.Rows[0];
 
@@ -1688,7 +1688,7 @@ namespace OBSARIO.LiveAudit.Common
                 if (dataset != null)
                 {
                     DataTable firstTable = dataset.Tables["审查报告"];
-                    if (firstTable != null)
+                    if (firstTable != null && firstTable.Rows.Count > 0)
                     {
                         DataRow row = firstTable.Rows[0];
                         doc.Bookmarks["初审"].SetText("□");
@@ -1934,7 +1934,7 @@ namespace OBSARIO.LiveAudit.Common
                     //审查报告document
                     DataTable tableOfReport = dataset.Tables["审查报告"];
 
-                    if (tableOfReport != null)
+                    if (tableOfReport != null && tableOfReport.Rows.Count > 0)
                     {
                         DataRow row = tableOfReport.Rows[0];
 
