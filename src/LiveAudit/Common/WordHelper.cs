@@ -1380,9 +1380,9 @@ namespace OBSARIO.LiveAudit.Common
 
                 doc.SaveAs(docSavePath);
             }
-            catch
+            catch (Exception ex)
             {
-
+                throw new Exception("导出审查结论确认书错误，错误信息：" + ex.Message);
             }
 
             return docSavePath;
