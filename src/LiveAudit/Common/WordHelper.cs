@@ -606,11 +606,11 @@ namespace OBSARIO.LiveAudit.Common
                         doc.Bookmarks["综述上次审查以来顾客投诉处理情况"].SetText(Convert.ToString(row["综述上次审查以来顾客投诉处理情况"]));
                         doc.Bookmarks["没有发生严重质量安全事故"].SetText("□");
                         doc.Bookmarks["有发生严重质量安全事故"].SetText("□");
-                        if (row["综述上次审查以来是否有顾客投诉"].Equals("否"))
+                        if (row["综述上次审查以来是否发生严重质量安全事故"].Equals("否"))
                         {
                             doc.Bookmarks["没有发生严重质量安全事故"].SetText("■");
                         }
-                        else if (row["综述上次审查以来是否有顾客投诉"].Equals("是"))
+                        else if (row["综述上次审查以来是否发生严重质量安全事故"].Equals("是"))
                         {
                             doc.Bookmarks["有发生严重质量安全事故"].SetText("■");
                         }
