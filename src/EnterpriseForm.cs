@@ -313,7 +313,7 @@ namespace OBSARIO
             {
                 // The template is opened read-only through a stream that is closed once loading
                 // finishes, and the result is written only through SaveAs.
-                using (FileStream fileStream = new FileStream(wordTemplatePath, FileMode.Open))
+                using (FileStream fileStream = new FileStream(wordTemplatePath, FileMode.Open, FileAccess.Read))
                 {
                     doc = DocX.Load(fileStream);
                 }

@@ -117,7 +117,10 @@ namespace OBSARIO.Tests
                 control.SetGuidStr = "g-1";
                 control.SetDetailTables = Sample("g-1");
                 string saved = env.PathOf("申请表.docx");
-                Call(form, "ExportWordFunc", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Word", "装备承制单位资格审查申请表.docx"), saved, control.GetDetailTables);
+                string template = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Word", "装备承制单位资格审查申请表.docx");
+                // The template is open elsewhere for reading only, as for a write-protected file.
+                using (new FileStream(template, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    Call(form, "ExportWordFunc", template, saved, control.GetDetailTables);
 
                 using (WordprocessingDocument word = WordprocessingDocument.Open(saved, false))
                 {
