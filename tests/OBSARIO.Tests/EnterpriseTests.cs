@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DocumentFormat.OpenXml.Packaging;
 using OBSARIO.Enterprise.UControl;
 using Xunit;
@@ -221,6 +222,53 @@ namespace OBSARIO.Tests
                 save();
                 Assert.False(form.Visible);
                 Assert.True(File.Exists(env.PathOf("EnterpriseFile", "data.xml")));
+            }
+        }
+
+        static UC多附件上传 Uploader(TestEnvironment env, Form host)
+        {
+            UC多附件上传 uploader = new UC多附件上传 { AnnexPath = env.PathOf("EnterpriseFile"), SetGuidStr = "g-1" };
+            host.Controls.Add(uploader);
+            host.Show();
+            return uploader;
+        }
+
+        static ButtonEdit[] Editors(UC多附件上传 uploader)
+        {
+            return Field<TableLayoutPanel>(uploader, "tableLayoutPanel附件表格").Controls.OfType<ButtonEdit>().ToArray();
+        }
+
+        static void Upload(ButtonEdit editor, string file)
+        {
+            var chosen = TestEnvironment.AnswerFile(file);
+            editor.PerformClick(editor.Properties.Buttons[0]);
+            chosen();
+        }
+
+        [Fact]
+        public void A_failed_attachment_copy_marks_no_upload_and_keeps_the_earlier_file()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            using (Form host = new Form())
+            {
+                UC多附件上传 uploader = Uploader(env, host);
+                uploader.SetTable = Sample("g-1").Tables["ProveMaterialTable"];
+                string source = env.PathOf("新版.pdf");
+                File.WriteAllText(source, "%PDF-3");
+                // The picked file is open in another program that lets no one else read it.
+                using (new FileStream(source, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    foreach (ButtonEdit editor in Editors(uploader))
+                    {
+                        string before = editor.Text;
+                        var told = TestEnvironment.Answer("确定", TestEnvironment.IsNotice);
+                        Upload(editor, source);
+                        Assert.Equal(before, editor.Text);
+                        Assert.Contains("上传附件发生错误", told());
+                    }
+                }
+                DataRow kept = uploader.GetDataTable().Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "qt2026-01", "AccessoryFile\\qt2026-01.pdf", "其他.pdf" }, new[] { kept["MaterialID"], kept["RealPath"], kept["MaterialName"] });
             }
         }
 

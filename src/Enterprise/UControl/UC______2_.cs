@@ -310,21 +310,28 @@ namespace OBSARIO.Enterprise.UControl
                         // AccessoryFile\qt2014-01-010312345.pdf. The user's file name is kept only
                         // in MaterialName.
                         string RealPath = @"AccessoryFile\" + materialID + System.IO.Path.GetExtension(srcFilePath).ToLower();
-                        dr1["RealPath"] = RealPath;
-                        dr1["MaterialName"] = fileName;
                         // 上传文件
                         CompressAndProgressForm form = new CompressAndProgressForm();
                         form.FileCopyStart(srcFilePath, realPath + @"\" + RealPath, "");
+                        // The row takes the new file only once it is copied.
+                        dr1["RealPath"] = RealPath;
+                        dr1["MaterialName"] = fileName;
                     }
                     catch (Exception ex)
                     {
                         OBSARIO.Common.Logger.Append("上传附件发生错误，错误信息：", ex.Message);
-                        // On failure the row is dropped again, but the spare editor added above
-                        // stays.
-                        proveMaterialTable.Rows.Remove(dr1);
+                        XtraMessageBox.Show("上传附件发生错误，错误信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        // On failure a row added for this upload is dropped again, but the spare
+                        // editor added above stays; an existing row keeps its earlier file. No
+                        // name is returned, so the editor is not marked as uploaded.
+                        if (drs.Length == 0)
+                        {
+                            proveMaterialTable.Rows.Remove(dr1);
+                        }
+                        return "";
                     }
-                    // The owner is notified after both success and failure, with the live table
-                    // rather than a copy.
+                    // The owner is notified after a successful upload, with the live table rather
+                    // than a copy.
                     if (AnnexChanged != null) AnnexChanged(this, new ReturnDataEventArgs(proveMaterialTable));
                     return fileName;
                 }
