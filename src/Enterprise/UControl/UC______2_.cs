@@ -224,6 +224,7 @@ namespace OBSARIO.Enterprise.UControl
                 if (c.Equals(control))
                 {
                     tableLayoutPanel.Controls.Remove(c);
+                    c.Dispose();
                     break;
                 }
                 rowIndex += 1;
