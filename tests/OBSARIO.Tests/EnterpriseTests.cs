@@ -273,6 +273,37 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
+        public void Attachments_set_again_show_one_editor_per_live_row_and_a_spare()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            using (Form host = new Form())
+            {
+                UC多附件上传 uploader = Uploader(env, host);
+                DataTable materials = Sample("g-1").Tables["ProveMaterialTable"];
+                uploader.SetTable = materials;
+                string source = env.PathOf("新增.pdf");
+                File.WriteAllText(source, "%PDF-4");
+                Upload(Editors(uploader).Last(), source);
+                Func<string[]> texts = () => Editors(uploader).Select(e => e.Text).ToArray();
+                Assert.Equal(new[] { "其他.pdf", "新增.pdf", "" }, texts());
+
+                uploader.SetTable = materials;
+                Assert.Equal(new[] { "其他.pdf", "新增.pdf", "" }, texts().OrderBy(t => t == "").ThenBy(t => t));
+
+                // The uploaded row is deleted, then the other one.
+                foreach (string name in new[] { "新增.pdf", "其他.pdf" })
+                {
+                    ButtonEdit editor = Editors(uploader).Single(e => e.Text == name);
+                    var sure = TestEnvironment.Answer("确定");
+                    editor.PerformClick(editor.Properties.Buttons[2]);
+                    sure();
+                    uploader.SetTable = materials;
+                    Assert.Equal(new[] { "其他.pdf", "" }, texts());
+                }
+            }
+        }
+
+        [Fact]
         public void Export_without_the_Word_and_PDF_forms_tells_the_user()
         {
             using (TestEnvironment env = new TestEnvironment())

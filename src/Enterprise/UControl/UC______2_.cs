@@ -115,20 +115,27 @@ namespace OBSARIO.Enterprise.UControl
         /// </summary>
         private void ControlBindData()
         {
-            if (proveMaterialTable.Rows.Count > 0)
+            // Rows the user deleted are left out; their fields can no longer be read.
+            DataRow[] rows = proveMaterialTable.Select();
+            if (rows.Length > 0)
             {
-                // The designer places btnUpload0 in row 0, so the first data row reuses that
-                // editor and each further row gets a new one.
-                ButtonEdit btnUpload = this.tableLayoutPanel附件表格.Controls.Find("btnUpload0", false)[0] as ButtonEdit;
+                // Editors of an earlier assignment or upload are removed first, so the grid holds
+                // at most btnUpload0 below.
+                foreach (Control c in new System.Collections.ArrayList(this.tableLayoutPanel附件表格.Controls))
+                {
+                    if (c.Name != "btnUpload0") this.DelButtonEditControls(this.tableLayoutPanel附件表格, c);
+                }
+                // btnUpload0 sits in row 0, so the first data row reuses that editor and each
+                // further row gets a new one. Once the user has deleted it, a new one is added.
+                ButtonEdit btnUpload = this.tableLayoutPanel附件表格.Controls["btnUpload0"] as ButtonEdit;
                 if (btnUpload == null)
                 {
                     btnUpload = this.AddButtonEditControls(this.tableLayoutPanel附件表格);
                 }
-                // Row i of the table maps to the i-th editor added, which relies on the grid
-                // holding only btnUpload0 when this runs.
-                for (int i = 0; i < proveMaterialTable.Rows.Count; i++)
+                // Row i of the table maps to the i-th editor added.
+                for (int i = 0; i < rows.Length; i++)
                 {
-                    DataRow dr = proveMaterialTable.Rows[i];
+                    DataRow dr = rows[i];
                     if (i > 0)
                     {
                         btnUpload = AddButtonEditControls(this.tableLayoutPanel附件表格);
@@ -170,7 +177,7 @@ namespace OBSARIO.Enterprise.UControl
             btnUpload.Dock = DockStyle.Fill;
             btnUpload.Location = new Point(0, 0);
             // The name carries the row index at creation time. It is not renumbered when rows
-            // move, so Find("btnUpload0") only reliably finds the designer editor.
+            // move, so "btnUpload0" names only an editor made for row 0.
             btnUpload.Name = "btnUpload" + rowIndex;
             btnUpload.Properties.AllowFocused = false;
             btnUpload.Font = this.Font;
