@@ -60,10 +60,9 @@ namespace OBSARIO
                 try
                 {
                     tempDataSet.ReadXml(path);
-                    // DataMarkerTable carries the guid that names this dataset's annex folder. If
-                    // the table is present, it must have at least one row.
+                    // DataMarkerTable carries the guid that names this dataset's annex folder.
                     DataTable table = tempDataSet.Tables["DataMarkerTable"];
-                    if (table != null)
+                    if (table != null && table.Rows.Count > 0)
                     {
                         guid = table.Rows[0]["guid"].ToString();
                     }
@@ -76,10 +75,11 @@ namespace OBSARIO
                     uC申报详细内容1.SetGuidStr = guid;
                     uC申报详细内容1.SetDetailTables = tempDataSet;
                 }
-                catch
+                catch (Exception ex)
                 {
                     guid = System.Guid.NewGuid().ToString();
                     uC申报详细内容1.SetGuidStr = guid;
+                    XtraMessageBox.Show("data.xml数据文件错误,错误信息:" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }
