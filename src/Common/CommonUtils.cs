@@ -22,25 +22,25 @@ namespace OBSARIO.Common
         {
             // Size always comes from rect2; only Location is changed.
             Rectangle ret = new Rectangle(rect2.Location, rect2.Size);
-            Point p1 = new Point(rect1.Top + rect1.Width / 2, rect1.Top + rect1.Height / 2);
-            Point p2 = new Point(rect2.Top + rect2.Width / 2, rect2.Top + rect2.Height / 2);
+            Point p1 = new Point(rect1.Left + rect1.Width / 2, rect1.Top + rect1.Height / 2);
+            Point p2 = new Point(rect2.Left + rect2.Width / 2, rect2.Top + rect2.Height / 2);
             int w = Math.Abs(p1.X - p2.X);
             int h = Math.Abs(p1.Y - p2.Y);
             if (p2.X >= p1.X && p2.Y >= p1.Y)
             {
-                ret.Location = new Point(p2.X - w, p2.Y - h);
+                ret.Location = new Point(rect2.X - w, rect2.Y - h);
             }
             else if (p2.X >= p1.X && p2.Y <= p1.Y)
             {
-                ret.Location = new Point(p2.X - w, p2.Y + h);
+                ret.Location = new Point(rect2.X - w, rect2.Y + h);
             }
             else if (p2.X <= p1.X && p2.Y <= p1.Y)
             {
-                ret.Location = new Point(p2.X + w, p2.Y + h);
+                ret.Location = new Point(rect2.X + w, rect2.Y + h);
             }
             else if (p2.X <= p1.X && p2.Y >= p1.Y)
             {
-                ret.Location = new Point(p2.X + w, p2.Y - h);
+                ret.Location = new Point(rect2.X + w, rect2.Y - h);
             }
 
             return ret;
