@@ -224,7 +224,8 @@ namespace OBSARIO.Common
             MemoryStream Stream = new MemoryStream();
             XmlWriterSettings settings = new XmlWriterSettings();
 
-            settings.Encoding = System.Text.Encoding.UTF8;
+            // UTF-8 without a byte order mark, so the string starts at the root element.
+            settings.Encoding = new System.Text.UTF8Encoding(false);
             settings.Indent = true;
             settings.IndentChars = "  ";
             settings.NewLineChars = "\r\n";
