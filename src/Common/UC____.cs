@@ -233,11 +233,12 @@ namespace OBSARIO.Common
             {
             }
             // The first row cannot move up, and a negative handle means there is no row to move.
-            // Both cases return before the table is indexed.
+            // Both cases return before any row is read. The handles are the view's, so the rows
+            // come through the view: sorted, filtered out or deleted rows are not the table's.
             if (index <= 0)
                 return;
-            DataRow it1 = table.Rows[index];
-            DataRow it2 = table.Rows[index - 1];
+            DataRow it1 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index);
+            DataRow it2 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index - 1);
             // The values are copied before it1 is overwritten, because the next assignment
             // replaces them. The rows swap contents only: the DataRow objects stay where they are,
             // so their RowState becomes Modified instead of the rows being moved.
@@ -284,12 +285,12 @@ namespace OBSARIO.Common
             catch (Exception)
             {
             }
-            // The last row cannot move down. A table with 0 or 1 rows always returns here, since
-            // index >= Count - 1 holds for any non-negative index.
-            if (index >= table.Rows.Count - 1 || index < 0)
+            // The last row the view shows cannot move down. A view with 0 or 1 rows always
+            // returns here, since index >= RowCount - 1 holds for any non-negative index.
+            if (index >= (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).RowCount - 1 || index < 0)
                 return;
-            DataRow it1 = table.Rows[index];
-            DataRow it2 = table.Rows[index + 1];
+            DataRow it1 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index);
+            DataRow it2 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index + 1);
             Object[] itemArray = it1.ItemArray;
             try
             {

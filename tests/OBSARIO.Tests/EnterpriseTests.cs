@@ -109,6 +109,33 @@ namespace OBSARIO.Tests
         }
 
         [Fact]
+        public void Moving_a_row_in_a_sorted_grid_swaps_it_with_the_row_shown_next_to_it()
+        {
+            using (new TestEnvironment())
+            {
+                UC申报详细内容 control = new UC申报详细内容();
+                control.SetGuidStr = "g-1";
+                control.SetDetailTables = Sample("g-1");
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(control, "gridControl承制装备");
+                DataTable table = (DataTable)grid.DataSource;
+                table.Rows.Add("3", "导航", "某型导航仪", "生产", "", "e3");
+                // The user sorts by 序号, highest first: the grid shows 3, 2, 1.
+                DataGridView shown = Field<DataGridView>(grid, "Table");
+                shown.Sort(shown.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "serial"), System.ComponentModel.ListSortDirection.Descending);
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(control, "gridView承制装备");
+                OBSARIO.Common.UC表格工具 tools = Field<OBSARIO.Common.UC表格工具>(control, "uC表格工具装备模板");
+
+                view.FocusedRowHandle = 0;
+                Call(tools, "simpleButton向下移动_Click", tools, EventArgs.Empty);
+                Assert.Equal(new object[] { "1", "3", "2" }, table.Rows.Cast<DataRow>().Select(r => r["serial"]));
+
+                view.FocusedRowHandle = 2;
+                Call(tools, "simpleButton向上移动_Click", tools, EventArgs.Empty);
+                Assert.Equal(new object[] { "2", "3", "1" }, table.Rows.Cast<DataRow>().Select(r => r["serial"]));
+            }
+        }
+
+        [Fact]
         public void The_Word_export_fills_the_shipped_template()
         {
             using (TestEnvironment env = new TestEnvironment())
