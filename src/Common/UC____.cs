@@ -173,11 +173,10 @@ namespace OBSARIO.Common
             int index = 0;
             try
             {
-                // FocusedRowHandle is a grid row handle, and it is used here as a DataTable row
-                // index, so the two only line up while the view is neither sorted, filtered nor
-                // grouped. A negative handle (no row, or a group row) is clamped to 0 so the new
-                // row goes to the top.
-                index = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView).FocusedRowHandle;
+                // FocusedRowHandle is a grid row handle: its DataTable row index is that of the
+                // view's data row. A negative handle (no row, or a group row) has no data row, and
+                // its -1 is clamped to 0 so the new row goes to the top.
+                index = table.Rows.IndexOf((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView).FocusedRowHandle));
                 if (index < 0)
                     index = 0;
             }
@@ -199,17 +198,17 @@ namespace OBSARIO.Common
             int index = 0;
             try
             {
-                // If the focused view is not a ColumnView the cast gives null and this line
-                // throws, leaving index at 0. With a handle of 2 the new row goes in at index 3,
-                // directly below the focused row.
-                index = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView).FocusedRowHandle;
+                // If the focused view is not a GridView the cast gives null and this line
+                // throws, leaving index at 0. The new row goes in directly below the focused row's
+                // DataTable row.
+                index = table.Rows.IndexOf((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView).FocusedRowHandle));
                 index++;
             }
             catch (Exception)
             {
             }
-            // With no focused row the handle is negative, and after the increment it is still
-            // below zero. It is clamped to 0 so InsertAt is never passed a negative position.
+            // With no focused row there is no data row, and the increment turns its -1 into 0, the
+            // top. The clamp keeps InsertAt from a negative position.
             if (index < 0)
                 index = 0;
             table.Rows.InsertAt(table.NewRow(), index);
