@@ -255,6 +255,10 @@ namespace OBSARIO.Common
             {
                 it1.CancelEdit();
                 it2.CancelEdit();
+                // it1 may have ended already with it2's values: it gets its own back, and the
+                // failure goes on to the caller.
+                it1.ItemArray = itemArray;
+                throw;
             }
             // Focus follows the moved values to index - 1. When the view is not a ColumnView the
             // cast gives null and the exception is ignored.
@@ -304,6 +308,10 @@ namespace OBSARIO.Common
             {
                 it1.CancelEdit();
                 it2.CancelEdit();
+                // it1 may have ended already with it2's values: it gets its own back, and the
+                // failure goes on to the caller.
+                it1.ItemArray = itemArray;
+                throw;
             }
             try
             {
