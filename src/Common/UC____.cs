@@ -547,12 +547,14 @@ namespace OBSARIO.Common
             }
 
             /// <summary>
-            /// This only ever checks items and never unchecks them. Because the control is reused,
-            /// items left checked from an earlier edit stay checked.
+            /// The control is reused, so every item is unchecked first: only the value's flags end
+            /// up checked, none left from an earlier edit.
             /// </summary>
             public void SetStates(表格工具栏 _表格工具栏)
             {
                 _old表格工具栏 = _表格工具栏;
+                for (int i = 0; i < checkedListBoxControl1.Items.Count; i++)
+                    checkedListBoxControl1.SetItemChecked(i, false);
                 if ((_表格工具栏 & OBSARIO.Common.表格工具栏.新增) > 0)
                 {
                     checkedListBoxControl1.SetItemChecked(0, true);
