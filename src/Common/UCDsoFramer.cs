@@ -46,8 +46,10 @@ namespace OBSARIO.Common
             }
             catch (Exception ex)
             {
-                // Only the message is logged, not the stack trace.
+                // Only the message is logged, not the stack trace. The layout suspended above is
+                // resumed, so the help label and children lay out again on resize.
                 Logger.Append("DsoFramer控件加载失败。", ex.Message);
+                this.ResumeLayout(false);
             }
 
             // Subscribed outside the try so it runs even when loading failed. The handler ignores
