@@ -36,7 +36,7 @@ namespace OBSARIO.Common
                 }
 
                 // File.Exists("") is false, so null or blank paths show the not-found label. A
-                // previously loaded document stays loaded, only hidden.
+                // previously loaded document is closed, so the getter no longer returns its path.
                 if (File.Exists(tDocumentFilePath))
                 {
                     pdfViewer1.Visible = true;
@@ -45,6 +45,7 @@ namespace OBSARIO.Common
                 else
                 {
                     this.labelControl未找到文件.Visible = true;
+                    this.pdfViewer1.CloseDocument();
                 }
             }
         }
