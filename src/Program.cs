@@ -74,9 +74,9 @@ namespace OBSARIO
         public static string GetAppInfo(string keyName)
         {
             DataSet ds = new DataSet();
-            // The path is built from the current directory, not the executable folder, so it
-            // depends on where the program was started from.
-            string xmlFile = Directory.GetCurrentDirectory() + @"\Appinfo.xml";
+            // Read from the program's own folder, which |DataDirectory| also names by default,
+            // whatever folder the program was started from.
+            string xmlFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Appinfo.xml");
             DataTable dt = new DataTable();
             if (System.IO.File.Exists(xmlFile))
             {

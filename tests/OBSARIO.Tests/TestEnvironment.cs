@@ -23,9 +23,9 @@ namespace OBSARIO.Tests
             program.GetField("ZGSCVERSION").SetValue(null, Enum.Parse(program.GetNestedType("OBSARIOVersion"), "Enterprise"));
             Folder = Path.Combine(Path.GetTempPath(), "obsario-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Folder, "Data"));
-            // The folder is laid out as the program's own: Appinfo.xml, read from the current
-            // directory, and Data/obsario.dat.
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Appinfo.xml"), Path.Combine(Folder, "Appinfo.xml"));
+            // The folder is laid out as the program's own: the Data files and Data/obsario.dat.
+            // Appinfo.xml is read from the program's folder (the tests' own); its |DataDirectory|
+            // is set to this folder below.
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), "*", SearchOption.AllDirectories))
             {
                 string copy = Path.Combine(Folder, file.Substring(AppDomain.CurrentDomain.BaseDirectory.Length).TrimStart('/'));
