@@ -176,7 +176,8 @@ namespace OBSARIO.Common
                 // FocusedRowHandle is a grid row handle: its DataTable row index is that of the
                 // view's data row. A negative handle (no row, or a group row) has no data row, and
                 // its -1 is clamped to 0 so the new row goes to the top.
-                index = table.Rows.IndexOf((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView).FocusedRowHandle));
+                DevExpress.XtraGrid.Views.Grid.GridView view = _gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
+                index = table.Rows.IndexOf(view.GetDataRow(view.FocusedRowHandle));
                 if (index < 0)
                     index = 0;
             }
@@ -201,7 +202,8 @@ namespace OBSARIO.Common
                 // If the focused view is not a GridView the cast gives null and this line
                 // throws, leaving index at 0. The new row goes in directly below the focused row's
                 // DataTable row.
-                index = table.Rows.IndexOf((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow((_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView).FocusedRowHandle));
+                DevExpress.XtraGrid.Views.Grid.GridView view = _gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
+                index = table.Rows.IndexOf(view.GetDataRow(view.FocusedRowHandle));
                 index++;
             }
             catch (Exception)
@@ -222,7 +224,7 @@ namespace OBSARIO.Common
             if (!ValidGridControl())
                 return;
 
-            DataTable table = _gridcontrol.DataSource as DataTable;
+            DevExpress.XtraGrid.Views.Grid.GridView view = _gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
             int index = 0;
             try
             {
@@ -236,8 +238,8 @@ namespace OBSARIO.Common
             // come through the view: sorted, filtered out or deleted rows are not the table's.
             if (index <= 0)
                 return;
-            DataRow it1 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index);
-            DataRow it2 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index - 1);
+            DataRow it1 = view.GetDataRow(index);
+            DataRow it2 = view.GetDataRow(index - 1);
             // The values are copied before it1 is overwritten, because the next assignment
             // replaces them. The rows swap contents only: the DataRow objects stay where they are,
             // so their RowState becomes Modified instead of the rows being moved.
@@ -279,7 +281,7 @@ namespace OBSARIO.Common
             if (!ValidGridControl())
                 return;
 
-            DataTable table = _gridcontrol.DataSource as DataTable;
+            DevExpress.XtraGrid.Views.Grid.GridView view = _gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
             int index = 0;
             try
             {
@@ -290,10 +292,10 @@ namespace OBSARIO.Common
             }
             // The last row the view shows cannot move down. A view with 0 or 1 rows always
             // returns here, since index >= RowCount - 1 holds for any non-negative index.
-            if (index >= (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).RowCount - 1 || index < 0)
+            if (index >= view.RowCount - 1 || index < 0)
                 return;
-            DataRow it1 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index);
-            DataRow it2 = (_gridcontrol.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView).GetDataRow(index + 1);
+            DataRow it1 = view.GetDataRow(index);
+            DataRow it2 = view.GetDataRow(index + 1);
             Object[] itemArray = it1.ItemArray;
             try
             {
