@@ -118,7 +118,7 @@ namespace OBSARIO.LiveAudit.Common
                         catch
                         {
                         }
-                        doc.Bookmarks["审查准备"].SetText(date1.ToString("yyyy年MM月dd日"));
+                        doc.Bookmarks["审查准备"].SetText(date1 == DateTime.MinValue ? "" : date1.ToString("yyyy年MM月dd日"));
 
                         dateArr = Convert.ToString(row["首次会议"]).Split('|');
                         try
@@ -881,6 +881,7 @@ namespace OBSARIO.LiveAudit.Common
                         }
                         catch
                         {
+                            throw;
                         }
                     }
                 }
@@ -1113,6 +1114,7 @@ namespace OBSARIO.LiveAudit.Common
                             }
                             catch
                             {
+                                throw;
                             }
                         }
                     }
@@ -1837,6 +1839,7 @@ namespace OBSARIO.LiveAudit.Common
                         }
                         catch
                         {
+                            throw;
                         }
                     }
                 }
