@@ -31,7 +31,11 @@ namespace AxDSOFramer
         readonly System.Windows.Forms.Label name = new System.Windows.Forms.Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
         string documentFullName;
 
-        public AxFramerControl() : base(ClassId) { Controls.Add(name); }
+        /// <summary>
+        /// Not selectable: with focus, a key would go to AxHost's own key handling, which asks the
+        /// COM object.
+        /// </summary>
+        public AxFramerControl() : base(ClassId) { Controls.Add(name); SetStyle(ControlStyles.Selectable, false); }
 
         static Action<Control> MakePlainCreateHandle()
         {
@@ -45,6 +49,12 @@ namespace AxDSOFramer
         }
 
         protected override void CreateHandle() { PlainCreateHandle(this); }
+
+        /// <summary>
+        /// AxHost's own one asks the COM object too; the plain control has no mnemonics, so a key
+        /// typed in its window goes on to the other controls.
+        /// </summary>
+        protected override bool ProcessMnemonic(char charCode) { return false; }
 
         public bool Menubar { get; set; }
         public bool Titlebar { get; set; }

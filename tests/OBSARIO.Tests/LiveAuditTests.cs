@@ -170,6 +170,16 @@ namespace OBSARIO.Tests
                 string docx = Path.Combine(Directory.GetCurrentDirectory(), "ExportWordFile", "审查报告.docx");
                 print.LoadDocument(docx);
                 Assert.Equal(Path.GetFullPath(docx), EnterpriseTests.Field<UCDsoFramer>(print, "ucDsoFramer1").GetDocumentFullName());
+                // A key typed there is offered to each control as a mnemonic; the document control has
+                // none, and Tab never hands it the keys.
+                print.Show();
+                Assert.False((bool)EnterpriseTests.Call(print, "ProcessMnemonic", 'a'));
+                for (int i = 0; i < 4; i++)
+                {
+                    print.SelectNextControl(print.ActiveControl, true, true, true, true);
+                    Assert.IsNotType<AxDSOFramer.AxFramerControl>(EnterpriseTests.Field<UCDsoFramer>(print, "ucDsoFramer1").ActiveControl);
+                }
+                print.Close();
             }
         }
 
