@@ -1565,7 +1565,7 @@ namespace OBSARIO
                 }
                 // The database lies where the connection string's |DataDirectory| points: the
                 // program's folder unless it is set.
-                string sourcePath = (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? Application.StartupPath) + "\\Data";
+                string sourcePath = (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory) + "\\Data";
                 if (!System.IO.Directory.Exists(sourcePath))
                 {
                     System.IO.Directory.CreateDirectory(sourcePath);
@@ -1605,7 +1605,7 @@ namespace OBSARIO
                 {
                     System.IO.Directory.CreateDirectory(targetPath);
                 }
-                string sourcePath = (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? Application.StartupPath) + "\\Data";
+                string sourcePath = (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory) + "\\Data";
                 if (!System.IO.Directory.Exists(sourcePath))
                 {
                     System.IO.Directory.CreateDirectory(sourcePath);
