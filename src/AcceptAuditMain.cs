@@ -111,8 +111,8 @@ namespace OBSARIO
             {
                 if (is受理点)
                 {
-                    RoleForm roleFrom = new RoleForm();
-                    roleFrom.ShowDialog();
+                    RoleForm roleForm = new RoleForm();
+                    roleForm.ShowDialog();
                 }
                 else
                 {
@@ -154,8 +154,8 @@ namespace OBSARIO
             string 当前操作年 = date当前操作日期.Text;
             if (!string.IsNullOrEmpty(当前操作年))
             {
-                DateTime asd = Convert.ToDateTime(date当前操作日期.Text);
-                当前操作年 = asd.ToString("yyyy");
+                DateTime operationDate = Convert.ToDateTime(date当前操作日期.Text);
+                当前操作年 = operationDate.ToString("yyyy");
             }
             else
             {
@@ -173,18 +173,18 @@ namespace OBSARIO
             sb.AppendLine(" ||','||ifnull(注册上报,'0')||','||ifnull(名录管理,'0') ) as tablestate, ");
             sb.AppendLine(" * FROM BasicTable AS b, BusinessStateTable AS s  where b.guid = s.guid AND s.isHide='0' " + wheresql + "  ORDER BY s.ID) b ");
             sb.AppendLine(" LEFT JOIN  planDraftTable AS p  ON b.guid = p.guid AND p.isDel='0' LEFT JOIN ReviewPlanTable AS r ON b.guid = r.guid AND r.isDel='0'");
-            DataTable source_three = dbHelper.ExecuteDataTable(sb.ToString());
-            source_three.Columns.Add("equipmentType");
-            source_three.Columns.Add("productName");
-            for (int i = 0; i < source_three.Rows.Count; i++)
+            DataTable gridSource = dbHelper.ExecuteDataTable(sb.ToString());
+            gridSource.Columns.Add("equipmentType");
+            gridSource.Columns.Add("productName");
+            for (int i = 0; i < gridSource.Rows.Count; i++)
             {
-                DataRow row = source_three.Rows[i];
+                DataRow row = gridSource.Rows[i];
                 row["equipmentType"] = "";
                 row["productName"] = "";
                 row["state"] = "";
 
                 DataTable productTab = dbHelper.ExecuteDataTable(string.Format(" SELECT equipmentType FROM EquipmentTableData WHERE (isDel='0' OR isDel is null) AND GUID='{0}' GROUP BY equipmentType ORDER BY ID LIMIT 3 ", SqlText(row["guid"])));
-                int serios = 1;
+                int serial = 1;
                 for (int j = 0; j < productTab.Rows.Count; j++)
                 {
                     //给装备类别赋值
@@ -195,13 +195,13 @@ namespace OBSARIO
                         {
                             row["equipmentType"] += "\r\n";
                         }
-                        row["equipmentType"] += "" + string.Format("{0}、{1}", serios, productValue);
-                        serios++;
+                        row["equipmentType"] += "" + string.Format("{0}、{1}", serial, productValue);
+                        serial++;
                     }
                 }
 
                 DataTable cpmcTab = dbHelper.ExecuteDataTable(string.Format(" SELECT productName FROM EquipmentTableData WHERE (isDel='0' OR isDel is null) AND GUID='{0}' GROUP BY productName ORDER BY ID LIMIT 3 ", SqlText(row["guid"])));
-                serios = 1;//这个很重要
+                serial = 1;//这个很重要
                 for (int k = 0; k < cpmcTab.Rows.Count; k++)
                 {
                     //给具体产品名称赋值
@@ -212,8 +212,8 @@ namespace OBSARIO
                         {
                             row["productName"] += "\r\n";
                         }
-                        row["productName"] += "" + string.Format("{0}、{1}", serios, cpmcValue);
-                        serios++;
+                        row["productName"] += "" + string.Format("{0}、{1}", serial, cpmcValue);
+                        serial++;
                     }
                 }
 
@@ -331,7 +331,7 @@ namespace OBSARIO
                     row["state"] = "未处理";
                 }
             }
-            gridControl1.DataSource = source_three;
+            gridControl1.DataSource = gridSource;
             this.gridView1.BestFitColumns();
         }
         /// <summary>
@@ -366,27 +366,27 @@ namespace OBSARIO
         private void Import申请(string guidStr, DataSet tableSet)
         {
             //对应业务状态表(一个changeMap)
-            DataTable businessSateTable = new DataTable();
-            businessSateTable.TableName = "BusinessStateTable";
-            businessSateTable.Columns.Add("guid"); //唯一识别码
-            businessSateTable.Columns.Add("code"); //单位代码
-            businessSateTable.Columns.Add("importTime");//导入时间
-            businessSateTable.Columns.Add("state");    //业务状态位
-            businessSateTable.Columns.Add("isHide");   //是否已隐藏 0 显示 1 不显示
-            businessSateTable.Columns.Add("是否受理");
-            businessSateTable.Columns.Add("历史受理标识");//1 没有上报2016年
-            businessSateTable.Columns.Add("计划草案");
-            businessSateTable.Columns.Add("历史计划草案标识");//同上
-            businessSateTable.Columns.Add("审查计划");
-            businessSateTable.Columns.Add("历史审查计划标识");//同上
-            businessSateTable.Columns.Add("工作计划");
-            businessSateTable.Columns.Add("历史工作计划标识");//同上
-            businessSateTable.Columns.Add("注册上报");
-            businessSateTable.Columns.Add("历史注册申报标识");//同上
-            businessSateTable.Columns.Add("名录管理");
-            businessSateTable.Columns.Add("历史名录管理标识");//同上
+            DataTable businessStateTable = new DataTable();
+            businessStateTable.TableName = "BusinessStateTable";
+            businessStateTable.Columns.Add("guid"); //唯一识别码
+            businessStateTable.Columns.Add("code"); //单位代码
+            businessStateTable.Columns.Add("importTime");//导入时间
+            businessStateTable.Columns.Add("state");    //业务状态位
+            businessStateTable.Columns.Add("isHide");   //是否已隐藏 0 显示 1 不显示
+            businessStateTable.Columns.Add("是否受理");
+            businessStateTable.Columns.Add("历史受理标识");//1 没有上报2016年
+            businessStateTable.Columns.Add("计划草案");
+            businessStateTable.Columns.Add("历史计划草案标识");//同上
+            businessStateTable.Columns.Add("审查计划");
+            businessStateTable.Columns.Add("历史审查计划标识");//同上
+            businessStateTable.Columns.Add("工作计划");
+            businessStateTable.Columns.Add("历史工作计划标识");//同上
+            businessStateTable.Columns.Add("注册上报");
+            businessStateTable.Columns.Add("历史注册申报标识");//同上
+            businessStateTable.Columns.Add("名录管理");
+            businessStateTable.Columns.Add("历史名录管理标识");//同上
 
-            DataRow businessStateRow = businessSateTable.NewRow();
+            DataRow businessStateRow = businessStateTable.NewRow();
             businessStateRow["importTime"] = DateTime.Now.ToString("yyyy-MM-dd");
             businessStateRow["code"] = guidStr;
             businessStateRow["state"] = "0";
@@ -479,14 +479,14 @@ namespace OBSARIO
 
                     businessStateRow["code"] = codeStr;
                     businessStateRow["guid"] = guidStr;
-                    businessSateTable.Rows.Add(businessStateRow);
+                    businessStateTable.Rows.Add(businessStateRow);
 
                     form.EditRemarkContent("操作数据中...", 3, 21);
                     //自订
                     try
                     {
-                        dbHelper.BegionTransaction();
-                        dbHelper.DistinctTableData(businessSateTable, "guid", string.Format(" code = '{0}' ", SqlText(businessStateRow["code"])));
+                        dbHelper.BeginTransaction();
+                        dbHelper.DistinctTableData(businessStateTable, "guid", string.Format(" code = '{0}' ", SqlText(businessStateRow["code"])));
 
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
@@ -551,14 +551,14 @@ namespace OBSARIO
         /// </summary>
         private void Import上报(string guidStr, DataSet tableSet)
         {
-            DataTable businessSateTable = tableSet.Tables["BusinessStateTable"];
-            if (businessSateTable != null)
+            DataTable businessStateTable = tableSet.Tables["BusinessStateTable"];
+            if (businessStateTable != null)
             {
                 //判断是否已经接收此类数据，存在覆盖或者取消覆盖
                 string code = string.Empty;
-                for (int i = 0; i < businessSateTable.Rows.Count; i++)
+                for (int i = 0; i < businessStateTable.Rows.Count; i++)
                 {
-                    string codeValue = Convert.ToString(businessSateTable.Rows[i]["code"]);
+                    string codeValue = Convert.ToString(businessStateTable.Rows[i]["code"]);
                     if (!code.Contains(codeValue))
                     {
                         if (!string.IsNullOrEmpty(code))
@@ -577,10 +577,10 @@ namespace OBSARIO
                     if (existsDataTable.Rows.Count > 0)
                     {
                         existsDataTable.Columns.Add("IsSameUnit");
-                        for (int m = 0; m < businessSateTable.Rows.Count; m++)
+                        for (int m = 0; m < businessStateTable.Rows.Count; m++)
                         {
-                            object 填报单位受理点标识Value = businessSateTable.Rows[m]["填报单位受理点标识"];
-                            object codeValue1 = businessSateTable.Rows[m]["code"];
+                            object 填报单位受理点标识Value = businessStateTable.Rows[m]["填报单位受理点标识"];
+                            object codeValue1 = businessStateTable.Rows[m]["code"];
                             for (int n = 0; n < existsDataTable.Rows.Count; n++)
                             {
                                 if (!existsDataTable.Rows[n]["填报单位受理点标识"].Equals(填报单位受理点标识Value)
@@ -599,9 +599,9 @@ namespace OBSARIO
                         {
                             guidStr = string.Empty;
                             code = string.Empty;
-                            for (int i = 0; i < businessSateTable.Rows.Count; i++)
+                            for (int i = 0; i < businessStateTable.Rows.Count; i++)
                             {
-                                DataRow row = businessSateTable.Rows[i];
+                                DataRow row = businessStateTable.Rows[i];
                                 string codeStr = Convert.ToString(row["code"]);
                                 string guidStr2 = Convert.ToString(row["guid"]);
                                 if (!codeList.Contains(codeStr))
@@ -689,7 +689,7 @@ namespace OBSARIO
                     try
                     {
                         guidStr = SqlText(guidStr).Replace(",", "','");
-                        dbHelper.BegionTransaction();
+                        dbHelper.BeginTransaction();
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
                             DataTable table = tableSet.Tables[i];
@@ -820,7 +820,7 @@ namespace OBSARIO
                     try
                     {
                         guidStr = SqlText(guidStr).Replace(",", "','");
-                        dbHelper.BegionTransaction();
+                        dbHelper.BeginTransaction();
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
                             DataTable table = tableSet.Tables[i];
@@ -905,7 +905,7 @@ namespace OBSARIO
                     if (业务表.Rows.Count > 0)
                     {
                         DataRow 业务表Row = 业务表.Rows[0];
-                        isAddHistory注册申报 = Convert.ToString(业务表Row["历史注册申报标识"]).Equals("1") ? true : false;
+                        isAddHistory注册申报 = Convert.ToString(业务表Row["历史注册申报标识"]).Equals("1");
                         guidStr = Convert.ToString(业务表Row["guid"]);
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
@@ -925,7 +925,7 @@ namespace OBSARIO
             }
             else
             {
-                isAddHistory注册申报 = Convert.ToString(dbHelper.ExecuteScalar(string.Format("SELECT 历史注册申报标识  FROM BusinessStateTable WHERE  isHide='0' AND guid ='{0}'  ORDER BY ID DESC LIMIT 1", SqlText(guidStr)))).Equals("1") ? true : false;
+                isAddHistory注册申报 = Convert.ToString(dbHelper.ExecuteScalar(string.Format("SELECT 历史注册申报标识  FROM BusinessStateTable WHERE  isHide='0' AND guid ='{0}'  ORDER BY ID DESC LIMIT 1", SqlText(guidStr)))).Equals("1");
             }
 
             CompressAndProgressForm form1 = new CompressAndProgressForm();
@@ -1006,7 +1006,7 @@ namespace OBSARIO
                     };
                     try
                     {
-                        dbHelper.BegionTransaction();
+                        dbHelper.BeginTransaction();
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
                             DataTable table = tableSet.Tables[i].Copy();
@@ -1272,7 +1272,7 @@ namespace OBSARIO
                     try
                     {
                         guidStr = SqlText(guidStr).Replace(",", "','");
-                        dbHelper.BegionTransaction();
+                        dbHelper.BeginTransaction();
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
                             DataTable table = tableSet.Tables[i];
@@ -1396,7 +1396,7 @@ namespace OBSARIO
                     try
                     {
                         guidStr = SqlText(guidStr).Replace(",", "','");
-                        dbHelper.BegionTransaction();
+                        dbHelper.BeginTransaction();
                         for (int i = 0; i < tableSet.Tables.Count; i++)
                         {
                             DataTable table = tableSet.Tables[i];
@@ -1532,8 +1532,8 @@ namespace OBSARIO
         {
             if (is受理点)
             {
-                RoleForm roleFrom = new RoleForm();
-                roleFrom.ShowDialog();
+                RoleForm roleForm = new RoleForm();
+                roleForm.ShowDialog();
             }
             else
             {

@@ -41,7 +41,7 @@ public class DBHelper
         }
     }
 
-    public void BegionTransaction()
+    public void BeginTransaction()
     {
         // The flag is set before the connection is obtained. If opening fails, it is cleared
         // again.
@@ -134,7 +134,7 @@ public class DBHelper
         try
         {
             // A command is created only when none exists, so a command prepared by
-            // BegionTransaction, together with its transaction, is reused.
+            // BeginTransaction, together with its transaction, is reused.
             if (cmd == null)
             {
                 cmd = new SQLiteCommand();

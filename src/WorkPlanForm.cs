@@ -222,7 +222,7 @@ namespace OBSARIO
                         // All table writes share one transaction. Any exception rolls them back
                         // and is rethrown to the outer catch, which shows the message and closes
                         // the progress form. The moved folder is not moved back.
-                        helper.BegionTransaction();
+                        helper.BeginTransaction();
                         try
                         {
                             // This merges the BusinessStateTable row keyed on guid, restricted to
@@ -355,20 +355,20 @@ namespace OBSARIO
 
             // The field name is concatenated into the SQL, so it must stay one of the fixed column
             // names chosen here.
-            string filedName = "计划草案";
+            string fieldName = "计划草案";
             if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit1)
             {
-                filedName = "计划草案";
+                fieldName = "计划草案";
             }
             else if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit2)
             {
-                filedName = "计划草案2";
+                fieldName = "计划草案2";
             }
             else if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit3)
             {
-                filedName = "计划草案3";
+                fieldName = "计划草案3";
             }
-            DataRow[] drs = dt.Select(filedName + "='0'");
+            DataRow[] drs = dt.Select(fieldName + "='0'");
             if (drs.Length < 1)
             {
                 return;
@@ -382,9 +382,9 @@ namespace OBSARIO
                 try
                 {
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append("update BusinessStateTable set " + filedName + "='1' where guid='" + EscapeSql(item["guid"]) + "'");
+                    strSql.Append("update BusinessStateTable set " + fieldName + "='1' where guid='" + EscapeSql(item["guid"]) + "'");
                     helper.ExecuteNonQuery(strSql.ToString());
-                    item[filedName] = "1";
+                    item[fieldName] = "1";
                 }
                 catch (Exception)
                 {
@@ -419,9 +419,9 @@ namespace OBSARIO
                 DataTable guidTable = new DataTable();
                 guidTable.TableName = "GuidTable";
                 guidTable.Columns.Add("guid");
-                DataRow drgt = guidTable.NewRow();
-                drgt[0] = System.Guid.NewGuid();
-                guidTable.Rows.Add(drgt);
+                DataRow guidRow = guidTable.NewRow();
+                guidRow[0] = System.Guid.NewGuid();
+                guidTable.Rows.Add(guidRow);
                 ds.Tables.Add(guidTable);
                 ds.Tables.Add(dt);
                 string livePath = Application.StartupPath + @"\LiveAuditFile";
@@ -496,9 +496,9 @@ namespace OBSARIO
             }
             DataTable dt = gridControl1.DataSource as DataTable;
 
-            string filedName = "工作计划";
+            string fieldName = "工作计划";
 
-            DataRow[] drs = dt.Select(filedName + "='0'");
+            DataRow[] drs = dt.Select(fieldName + "='0'");
             if (drs.Length < 1)
             {
                 return;
@@ -510,9 +510,9 @@ namespace OBSARIO
                 try
                 {
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append("update BusinessStateTable set " + filedName + "='1' where guid='" + EscapeSql(item["guid"]) + "'");
+                    strSql.Append("update BusinessStateTable set " + fieldName + "='1' where guid='" + EscapeSql(item["guid"]) + "'");
                     helper.ExecuteNonQuery(strSql.ToString());
-                    item[filedName] = "1";
+                    item[fieldName] = "1";
                 }
                 catch (Exception)
                 {
@@ -545,20 +545,20 @@ namespace OBSARIO
             }
             DataTable dt = gridControl1.DataSource as DataTable;
 
-            string filedName = "注册上报";
+            string fieldName = "注册上报";
             if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit1)
             {
-                filedName = "注册上报";
+                fieldName = "注册上报";
             }
             else if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit2)
             {
-                filedName = "注册上报2";
+                fieldName = "注册上报2";
             }
             else if (Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit3)
             {
-                filedName = "注册上报3";
+                fieldName = "注册上报3";
             }
-            DataRow[] drs = dt.Select(filedName + "='0'");
+            DataRow[] drs = dt.Select(fieldName + "='0'");
             if (drs.Length < 1)
             {
                 return;
@@ -570,9 +570,9 @@ namespace OBSARIO
                 try
                 {
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append("update BusinessStateTable set " + filedName + "='1' where guid='" + EscapeSql(item["guid"]) + "'");
+                    strSql.Append("update BusinessStateTable set " + fieldName + "='1' where guid='" + EscapeSql(item["guid"]) + "'");
                     helper.ExecuteNonQuery(strSql.ToString());
-                    item[filedName] = "1";
+                    item[fieldName] = "1";
                 }
                 catch (Exception)
                 {

@@ -20,11 +20,11 @@ namespace OBSARIO.Tests
             using (new TestEnvironment())
             {
                 DBHelper db = new DBHelper();
-                db.BegionTransaction();
+                db.BeginTransaction();
                 db.DistinctTableData(Basic(new[] { "g1", "甲单位" }, new[] { "g2", "乙单位" }), "guid");
                 db.Commit();
 
-                db.BegionTransaction();
+                db.BeginTransaction();
                 db.DistinctTableData(Basic(new[] { "g2", "乙单位（改）" }, new[] { "g3", "丙单位" }), "guid");
                 db.ExecuteNonQuery("INSERT INTO BasicTable(guid, 申请单位全称) VALUES ('g4', '丁单位')");
                 db.Commit();
@@ -68,7 +68,7 @@ namespace OBSARIO.Tests
             using (new TestEnvironment())
             {
                 DBHelper db = new DBHelper();
-                db.BegionTransaction();
+                db.BeginTransaction();
                 db.DistinctTableData(Basic(new[] { "g1", "甲单位" }), "guid");
                 db.RollBack();
                 db.Dispose();
