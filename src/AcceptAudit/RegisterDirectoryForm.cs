@@ -92,28 +92,28 @@ namespace OBSARIO.AcceptAudit
                     // registration row.
                     if ((Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit0 || Program.ZGSCVERSION == Program.OBSARIOVersion.AcceptAudit2))
                     {
-                        StringBuilder sb2 = new StringBuilder();
-                        sb2.Append("SELECT * FROM ExaminationReport WHERE guid='" + EscapeSql(detailguid) + "'");
-                        DataTable dt8 = dbHelper.ExecuteDataTable(sb2.ToString());
-                        if (dt8.Rows.Count > 0)
+                        StringBuilder reportSql = new StringBuilder();
+                        reportSql.Append("SELECT * FROM ExaminationReport WHERE guid='" + EscapeSql(detailguid) + "'");
+                        DataTable reportTable = dbHelper.ExecuteDataTable(reportSql.ToString());
+                        if (reportTable.Rows.Count > 0)
                         {
-                            DataRow dr8 = dt8.Rows[0];
-                            this.txt资格证书编号.Text = dr8["注册证书编号"].ToString();
-                            this.txt装备承制单位类别.Text = dr8["承制单位类别"].ToString();
-                            this.txt发证日期.Text = dr8["发证日期"].ToString();
-                            this.txt有效期限.Text = dr8["注册证书有效期"].ToString();
-                            this.txt单位名称.Text = dr8["受审查单位名称"].ToString();
-                            this.txt单位代号.Text = dr8["单位代号"].ToString();
-                            this.txt单位性质.Text = dr8["单位性质"].ToString();
-                            this.txt所属部门.Text = dr8["单位所属部门"].ToString();
-                            this.txt统一社会信用代码.Text = dr8["单位统一社会信用代码"].ToString();
-                            this.txt法定代表人.Text = dr8["法定代表人"].ToString();
-                            this.txt保密等级.Text = dr8["保密等级"].ToString();
-                            this.txt联系电话.Text = dr8["联系人电话"].ToString();
-                            this.txt注册地址.Text = dr8["注册地址"].ToString();
-                            this.txt经营地址.Text = dr8["通信地址"].ToString();
+                            DataRow reportRow = reportTable.Rows[0];
+                            this.txt资格证书编号.Text = reportRow["注册证书编号"].ToString();
+                            this.txt装备承制单位类别.Text = reportRow["承制单位类别"].ToString();
+                            this.txt发证日期.Text = reportRow["发证日期"].ToString();
+                            this.txt有效期限.Text = reportRow["注册证书有效期"].ToString();
+                            this.txt单位名称.Text = reportRow["受审查单位名称"].ToString();
+                            this.txt单位代号.Text = reportRow["单位代号"].ToString();
+                            this.txt单位性质.Text = reportRow["单位性质"].ToString();
+                            this.txt所属部门.Text = reportRow["单位所属部门"].ToString();
+                            this.txt统一社会信用代码.Text = reportRow["单位统一社会信用代码"].ToString();
+                            this.txt法定代表人.Text = reportRow["法定代表人"].ToString();
+                            this.txt保密等级.Text = reportRow["保密等级"].ToString();
+                            this.txt联系电话.Text = reportRow["联系人电话"].ToString();
+                            this.txt注册地址.Text = reportRow["注册地址"].ToString();
+                            this.txt经营地址.Text = reportRow["通信地址"].ToString();
 
-                            this.txt备注.Text = dr8["名录备注"].ToString();
+                            this.txt备注.Text = reportRow["名录备注"].ToString();
                         }
                     }
                 }
@@ -125,7 +125,7 @@ namespace OBSARIO.AcceptAudit
                 string isAdd = Convert.ToString(dbHelper.ExecuteScalar(string.Format("SELECT 历史注册申报标识  FROM BusinessStateTable WHERE  isHide='0' AND  guid ='{0}'  ORDER BY ID DESC LIMIT 1", EscapeSql(detailguid))));
                 // Only the exact string "1" counts. Null, empty or any other value means the
                 // latest opinion row is updated instead of a new one being added.
-                isAddHistory注册申报 = isAdd.Equals("1") ? true : false;
+                isAddHistory注册申报 = isAdd.Equals("1");
                
             }
             catch (Exception ex)
@@ -156,15 +156,15 @@ namespace OBSARIO.AcceptAudit
                 this.uC表格工具1.Visible = true;
                 this.simpleButton列入名录表.Visible = true;
                 this.simpleButton不列入名录表.Visible = true;
-                StringBuilder sb74376 = new StringBuilder();
-                sb74376.Append(" SELECT * FROM  BusinessStateTable  where guid='" + EscapeSql(detailguid) + "' LIMIT 1");
-                DataTable dt74376 = dbHelper.ExecuteDataTable(sb74376.ToString());
-                if (dt74376.Rows.Count > 0)
+                StringBuilder stateSql = new StringBuilder();
+                stateSql.Append(" SELECT * FROM  BusinessStateTable  where guid='" + EscapeSql(detailguid) + "' LIMIT 1");
+                DataTable stateTable = dbHelper.ExecuteDataTable(stateSql.ToString());
+                if (stateTable.Rows.Count > 0)
                 {
-                    DataRow dr74376 = dt74376.Rows[0];
+                    DataRow stateRow = stateTable.Rows[0];
                     // A 注册上报 of "0" locks listing, editing and export. After a listing decision
                     // the flag is written as "1" or "2".
-                    if (Convert.ToString(dr74376["注册上报"]).Equals("0"))
+                    if (Convert.ToString(stateRow["注册上报"]).Equals("0"))
                     {
                         this.uC表格工具1.Enabled = false;
                         this.simpleButton列入名录表.Enabled = false;

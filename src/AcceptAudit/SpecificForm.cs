@@ -284,15 +284,15 @@ namespace OBSARIO.AcceptAudit
 			if (!string.IsNullOrEmpty(guid))
 			{
 				// Single quotes are doubled so a guid containing one cannot break the SQL literal.
-				string text = string.Format(" SELECT RealPath FROM ProveMaterialTable WHERE guid='{0}' AND MaterialID='sqbsmb'", guid.Replace("'", "''"));
-				string text2 = Convert.ToString(this.dbHelper.ExecuteScalar(text));
+				string sql = string.Format(" SELECT RealPath FROM ProveMaterialTable WHERE guid='{0}' AND MaterialID='sqbsmb'", guid.Replace("'", "''"));
+				string pdfPath = Convert.ToString(this.dbHelper.ExecuteScalar(sql));
 				// The import puts the file at AcceptAuditFile\annex\<guid>\<RealPath> under the
 				// startup folder. If no row is found, RealPath converts to an empty string, the path
 				// names only the folder, and the File.Exists check below fails.
-				text2 = Application.StartupPath + string.Format("\\AcceptAuditFile\\annex\\{0}\\{1}", guid, text2);
-				if (File.Exists(text2))
+				pdfPath = Application.StartupPath + string.Format("\\AcceptAuditFile\\annex\\{0}\\{1}", guid, pdfPath);
+				if (File.Exists(pdfPath))
 				{
-					this.pdfViewer1.DocumentFilePath = text2;
+					this.pdfViewer1.DocumentFilePath = pdfPath;
 				}
 			}
 		}
@@ -328,16 +328,17 @@ namespace OBSARIO.AcceptAudit
 		/// </summary>
 		public static void SaveData注册申报表(string guid, string flag)
 		{
-			string text = Convert.ToString(new DBHelper().ExecuteScalar("SELECT internalCode FROM RegistrationAndDeclarationTable WHERE guid=@guid", new SQLiteParameter("@guid", guid)));
-			if (string.IsNullOrEmpty(text))
+			string internalCode = Convert.ToString(new DBHelper().ExecuteScalar("SELECT internalCode FROM RegistrationAndDeclarationTable WHERE guid=@guid", new SQLiteParameter("@guid", guid)));
+			string sql;
+			if (string.IsNullOrEmpty(internalCode))
 			{
-				text = "insert into RegistrationAndDeclarationTable(internalCode,guid,注册批次,isDel) values (@internalCode,@guid,@注册批次,@isDel);";
+				sql = "insert into RegistrationAndDeclarationTable(internalCode,guid,注册批次,isDel) values (@internalCode,@guid,@注册批次,@isDel);";
 			}
 			else
 			{
-				text = "update RegistrationAndDeclarationTable set isDel=@isDel where guid=@guid;";
+				sql = "update RegistrationAndDeclarationTable set isDel=@isDel where guid=@guid;";
 			}
-			new DBHelper().ExecuteNonQuery(text, new SQLiteParameter("@internalCode", Guid.NewGuid().ToString()), new SQLiteParameter("@guid", guid), new SQLiteParameter("@注册批次", DateTime.Now.ToString("yyyy-MM")), new SQLiteParameter("@isDel", flag));
+			new DBHelper().ExecuteNonQuery(sql, new SQLiteParameter("@internalCode", Guid.NewGuid().ToString()), new SQLiteParameter("@guid", guid), new SQLiteParameter("@注册批次", DateTime.Now.ToString("yyyy-MM")), new SQLiteParameter("@isDel", flag));
 		}
 
 		/// <summary>

@@ -121,7 +121,7 @@ namespace OBSARIO.AcceptAudit.Common
                           
                           // The equipment list lives in the first table of the template. It has 7
                           // blank rows starting at row index 10.
-                          Table docTable = doc.Tables[0] as Table;
+                          Table docTable = doc.Tables[0];
                           Bookmark mergeBookmark = doc.Bookmarks["申请承制装备"];
                         
                           // Rows are added only beyond the 7 the template provides, and each one
@@ -301,7 +301,7 @@ namespace OBSARIO.AcceptAudit.Common
                         // at row index 4 and the B block at 7.
                         int aRow = 4;
                         int bRow = 7;
-                        int preeRowNum = 0;
+                        int rowIndex = 0;
                         // Distinct categories are taken in order of first appearance in the table.
                         // bRow only shifts when the A group is handled before the B group.
                         DataTable tableGroup = table.DefaultView.ToTable(true, new string[] { "申请承制单位类别" });
@@ -312,7 +312,7 @@ namespace OBSARIO.AcceptAudit.Common
                             // Quotes in the category value are doubled so the Select filter string
                             // stays well formed.
                             DataRow[] dr = table.Select("申请承制单位类别='" + orderflag.Replace("'", "''") + "'");
-                            Table docTable = doc.Tables[0] as Table;
+                            Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
                             // Any category other than the exact string "A类" is written into the B
@@ -320,7 +320,7 @@ namespace OBSARIO.AcceptAudit.Common
                             if (orderflag.Equals("A类"))
                             {
                                 mergeBookmark = doc.Bookmarks["A类数据"];
-                                preeRowNum = aRow;
+                                rowIndex = aRow;
                                 // Rows inserted into the A block push the B block down by the same
                                 // amount. For example, 5 A rows means 3 inserted rows, so B starts
                                 // at 7+3=10.
@@ -332,7 +332,7 @@ namespace OBSARIO.AcceptAudit.Common
                             else
                             {
                                 mergeBookmark = doc.Bookmarks["B类数据"];
-                                preeRowNum = bRow;
+                                rowIndex = bRow;
                             }
                             // Only rows beyond the block's 2 template rows are inserted, and each
                             // is added after the block's bookmark.
@@ -349,17 +349,17 @@ namespace OBSARIO.AcceptAudit.Common
                             for (int r = 0; r < dr.Length; r++)
                             {
                                 DataRow dw = dr[r];
-                                docTable.Rows[preeRowNum].Cells[0].Paragraphs[0].Append((r + 1).ToString());
-                                docTable.Rows[preeRowNum].Cells[1].Paragraphs[0].Append(dw["申请单位全称"].ToString());
-                                docTable.Rows[preeRowNum].Cells[2].Paragraphs[0].Append(dw["申请单位代号"].ToString());
-                                docTable.Rows[preeRowNum].Cells[3].Paragraphs[0].Append(dw["所属部门"].ToString());
-                                docTable.Rows[preeRowNum].Cells[4].Paragraphs[0].Append(dw["equipmentType"].ToString());
-                                docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].Append(dw["productName"].ToString());
-                                docTable.Rows[preeRowNum].Cells[6].Paragraphs[0].Append(dw["nature"].ToString());
-                                docTable.Rows[preeRowNum].Cells[7].Paragraphs[0].Append(dw["申请日期"].ToString());
-                                docTable.Rows[preeRowNum].Cells[8].Paragraphs[0].Append(dw["受理时间"].ToString());
-                                docTable.Rows[preeRowNum].Cells[9].Paragraphs[0].Append(dw["受理状态"].ToString());
-                                preeRowNum++;
+                                docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
+                                docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["申请单位全称"].ToString());
+                                docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["申请单位代号"].ToString());
+                                docTable.Rows[rowIndex].Cells[3].Paragraphs[0].Append(dw["所属部门"].ToString());
+                                docTable.Rows[rowIndex].Cells[4].Paragraphs[0].Append(dw["equipmentType"].ToString());
+                                docTable.Rows[rowIndex].Cells[5].Paragraphs[0].Append(dw["productName"].ToString());
+                                docTable.Rows[rowIndex].Cells[6].Paragraphs[0].Append(dw["nature"].ToString());
+                                docTable.Rows[rowIndex].Cells[7].Paragraphs[0].Append(dw["申请日期"].ToString());
+                                docTable.Rows[rowIndex].Cells[8].Paragraphs[0].Append(dw["受理时间"].ToString());
+                                docTable.Rows[rowIndex].Cells[9].Paragraphs[0].Append(dw["受理状态"].ToString());
+                                rowIndex++;
                             }
 
                         }
@@ -402,20 +402,20 @@ namespace OBSARIO.AcceptAudit.Common
                         doc.Bookmarks["时间"].SetText(Convert.ToString(table.Rows[0]["草案批次"]));
                         int aRow = 4;
                         int bRow = 7;
-                        int preeRowNum = 0;
+                        int rowIndex = 0;
                         DataTable tableGroup = table.DefaultView.ToTable(true, new string[] { "申请承制单位类别" });
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
                         {
 
                             string orderflag = Convert.ToString(tableGroup.Rows[i]["申请承制单位类别"]);
                             DataRow[] dr = table.Select("申请承制单位类别='" + orderflag.Replace("'", "''") + "'");
-                            Table docTable = doc.Tables[0] as Table;
+                            Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
                             if (orderflag.Equals("A类"))
                             {
                                 mergeBookmark = doc.Bookmarks["A类数据"];
-                                preeRowNum = aRow;
+                                rowIndex = aRow;
                                 // Extra A rows shift the B block start. This has to happen before
                                 // the B group is filled.
                                 if (dr.Length > 2)
@@ -426,7 +426,7 @@ namespace OBSARIO.AcceptAudit.Common
                             else
                             {
                                 mergeBookmark = doc.Bookmarks["B类数据"];
-                                preeRowNum = bRow;
+                                rowIndex = bRow;
                             }
                             if (dr.Length > 2)
                             {
@@ -440,22 +440,22 @@ namespace OBSARIO.AcceptAudit.Common
                             for (int r = 0; r < dr.Length; r++)
                             {
                                 DataRow dw = dr[r];
-                                docTable.Rows[preeRowNum].Cells[0].Paragraphs[0].Append((r + 1).ToString());
-                                docTable.Rows[preeRowNum].Cells[1].Paragraphs[0].Append(dw["申请单位全称"].ToString());
-                                docTable.Rows[preeRowNum].Cells[2].Paragraphs[0].Append(dw["审查牵头单位"].ToString());
-                                docTable.Rows[preeRowNum].Cells[3].Paragraphs[0].Append(dw["审查参与单位"].ToString());
+                                docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
+                                docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["申请单位全称"].ToString());
+                                docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["审查牵头单位"].ToString());
+                                docTable.Rows[rowIndex].Cells[3].Paragraphs[0].Append(dw["审查参与单位"].ToString());
                                 // The column read here is p审查类型, not 审查类型.
-                                docTable.Rows[preeRowNum].Cells[4].Paragraphs[0].Append(dw["p审查类型"].ToString());
-                                docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].Append(dw["审查方式"].ToString());
-                                docTable.Rows[preeRowNum].Cells[6].Paragraphs[0].Append(dw["审查组长人选"].ToString());
-                                docTable.Rows[preeRowNum].Cells[7].Paragraphs[0].Append(dw["审查员人数及专业代码"].ToString());
-                                docTable.Rows[preeRowNum].Cells[8].Paragraphs[0].Append(dw["审查人日"].ToString());
-                                docTable.Rows[preeRowNum].Cells[9].Paragraphs[0].Append(dw["建议审查日期"].ToString());
+                                docTable.Rows[rowIndex].Cells[4].Paragraphs[0].Append(dw["p审查类型"].ToString());
+                                docTable.Rows[rowIndex].Cells[5].Paragraphs[0].Append(dw["审查方式"].ToString());
+                                docTable.Rows[rowIndex].Cells[6].Paragraphs[0].Append(dw["审查组长人选"].ToString());
+                                docTable.Rows[rowIndex].Cells[7].Paragraphs[0].Append(dw["审查员人数及专业代码"].ToString());
+                                docTable.Rows[rowIndex].Cells[8].Paragraphs[0].Append(dw["审查人日"].ToString());
+                                docTable.Rows[rowIndex].Cells[9].Paragraphs[0].Append(dw["建议审查日期"].ToString());
 
-                                docTable.Rows[preeRowNum].Cells[10].Paragraphs[0].Append(dw["申请日期"].ToString());
-                                docTable.Rows[preeRowNum].Cells[11].Paragraphs[0].Append(dw["受理时间"].ToString());
-                                docTable.Rows[preeRowNum].Cells[12].Paragraphs[0].Append(dw["备注"].ToString());
-                                preeRowNum++;
+                                docTable.Rows[rowIndex].Cells[10].Paragraphs[0].Append(dw["申请日期"].ToString());
+                                docTable.Rows[rowIndex].Cells[11].Paragraphs[0].Append(dw["受理时间"].ToString());
+                                docTable.Rows[rowIndex].Cells[12].Paragraphs[0].Append(dw["备注"].ToString());
+                                rowIndex++;
                             }
 
                         }
@@ -520,7 +520,7 @@ namespace OBSARIO.AcceptAudit.Common
                         doc.Bookmarks["时间"].SetText(Convert.ToString(table.Rows[0]["审查计划批次"]));
                         int aRow = 3;
                         int bRow = 6;
-                        int preeRowNum = 0;
+                        int rowIndex = 0;
                         // Grouping is by 申请装备承制单位类别, a different column name from the draft plan.
                         DataTable tableGroup = table.DefaultView.ToTable(true, new string[] { "申请装备承制单位类别" });
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
@@ -528,13 +528,13 @@ namespace OBSARIO.AcceptAudit.Common
 
                             string orderflag = Convert.ToString(tableGroup.Rows[i]["申请装备承制单位类别"]);
                             DataRow[] dr = table.Select("申请装备承制单位类别='" + orderflag.Replace("'", "''") + "'");
-                            Table docTable = doc.Tables[0] as Table;
+                            Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
                             if (orderflag.Equals("A类"))
                             {
                                 mergeBookmark = doc.Bookmarks["A类数据"];
-                                preeRowNum = aRow;
+                                rowIndex = aRow;
                                 // For example, 4 A rows means 2 inserted, so B starts at 6+2=8.
                                 if (dr.Length > 2)
                                 {
@@ -544,7 +544,7 @@ namespace OBSARIO.AcceptAudit.Common
                             else
                             {
                                 mergeBookmark = doc.Bookmarks["B类数据"];
-                                preeRowNum = bRow;
+                                rowIndex = bRow;
                             }
                             if (dr.Length > 2)
                             {
@@ -558,21 +558,21 @@ namespace OBSARIO.AcceptAudit.Common
                             for (int r = 0; r < dr.Length; r++)
                             {
                                 DataRow dw = dr[r];
-                                docTable.Rows[preeRowNum].Cells[0].Paragraphs[0].Append((r + 1).ToString());
-                                docTable.Rows[preeRowNum].Cells[1].Paragraphs[0].Append(dw["承制单位名称"].ToString());
-                                docTable.Rows[preeRowNum].Cells[2].Paragraphs[0].Append(dw["参加单位"].ToString());
-                                docTable.Rows[preeRowNum].Cells[3].Paragraphs[0].Append(dw["审查类型"].ToString());
-                                docTable.Rows[preeRowNum].Cells[4].Paragraphs[0].Append(dw["审查方式"].ToString());
+                                docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
+                                docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["承制单位名称"].ToString());
+                                docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["参加单位"].ToString());
+                                docTable.Rows[rowIndex].Cells[3].Paragraphs[0].Append(dw["审查类型"].ToString());
+                                docTable.Rows[rowIndex].Cells[4].Paragraphs[0].Append(dw["审查方式"].ToString());
 
-                                docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].Append(dw["审查形式"].ToString());
-                                docTable.Rows[preeRowNum].Cells[6].Paragraphs[0].Append(dw["审查组长"].ToString());
-                                docTable.Rows[preeRowNum].Cells[7].Paragraphs[0].Append(dw["专业代码"].ToString());
-                                docTable.Rows[preeRowNum].Cells[8].Paragraphs[0].Append(dw["审查组成员及专业代码"].ToString());
+                                docTable.Rows[rowIndex].Cells[5].Paragraphs[0].Append(dw["审查形式"].ToString());
+                                docTable.Rows[rowIndex].Cells[6].Paragraphs[0].Append(dw["审查组长"].ToString());
+                                docTable.Rows[rowIndex].Cells[7].Paragraphs[0].Append(dw["专业代码"].ToString());
+                                docTable.Rows[rowIndex].Cells[8].Paragraphs[0].Append(dw["审查组成员及专业代码"].ToString());
 
-                                docTable.Rows[preeRowNum].Cells[9].Paragraphs[0].Append(dw["审查地点"].ToString());
-                                docTable.Rows[preeRowNum].Cells[10].Paragraphs[0].Append(dw["审查时间"].ToString());
-                                docTable.Rows[preeRowNum].Cells[11].Paragraphs[0].Append(dw["备注"].ToString());
-                                preeRowNum++;
+                                docTable.Rows[rowIndex].Cells[9].Paragraphs[0].Append(dw["审查地点"].ToString());
+                                docTable.Rows[rowIndex].Cells[10].Paragraphs[0].Append(dw["审查时间"].ToString());
+                                docTable.Rows[rowIndex].Cells[11].Paragraphs[0].Append(dw["备注"].ToString());
+                                rowIndex++;
                             }
 
                         }
@@ -623,14 +623,14 @@ namespace OBSARIO.AcceptAudit.Common
 
                         int aRow = 4;
                         int bRow = 7;
-                        int preeRowNum = 0;
+                        int rowIndex = 0;
                         DataTable tableGroup = table.DefaultView.ToTable(true, new string[] { "承制单位类别" });
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
                         {
 
                             string orderflag = Convert.ToString(tableGroup.Rows[i]["承制单位类别"]);
                             DataRow[] dr = table.Select("承制单位类别='" + orderflag.Replace("'", "''") + "'");
-                            Table docTable = doc.Tables[0] as Table;
+                            Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
                             if (orderflag.Equals("A类"))
@@ -638,7 +638,7 @@ namespace OBSARIO.AcceptAudit.Common
                                 // This template marks its blocks with bookmarks named A类 and B类,
                                 // not the A类数据 and B类数据 used by the other templates.
                                 mergeBookmark = doc.Bookmarks["A类"];
-                                preeRowNum = aRow;
+                                rowIndex = aRow;
 
                                 // This shift accounts only for extra unit rows. Rows added for
                                 // extra equipment types are counted separately through bRow++
@@ -652,7 +652,7 @@ namespace OBSARIO.AcceptAudit.Common
                             else
                             {  
                                mergeBookmark = doc.Bookmarks["B类"];
-                                preeRowNum = bRow;
+                                rowIndex = bRow;
                             }
 
                             if (dr.Length > 2) {
@@ -665,25 +665,25 @@ namespace OBSARIO.AcceptAudit.Common
                             for (int r = 0; r < dr.Length; r++)
                             {
                                 DataRow dw = dr[r];
-                                 docTable.Rows[preeRowNum].Cells[0].Paragraphs[0].Append((r + 1).ToString());
-                                 docTable.Rows[preeRowNum].Cells[1].Paragraphs[0].Append(dw["名称"].ToString());
-                                 docTable.Rows[preeRowNum].Cells[2].Paragraphs[0].Append(dw["代号"].ToString());
-                                 docTable.Rows[preeRowNum].Cells[3].Paragraphs[0].Append(dw["所属部门"].ToString());
-                                 docTable.Rows[preeRowNum].Cells[4].Paragraphs[0].Append(dw["单位性质"].ToString());
+                                 docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
+                                 docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["名称"].ToString());
+                                 docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["代号"].ToString());
+                                 docTable.Rows[rowIndex].Cells[3].Paragraphs[0].Append(dw["所属部门"].ToString());
+                                 docTable.Rows[rowIndex].Cells[4].Paragraphs[0].Append(dw["单位性质"].ToString());
 
                                  // Cells 5 to 8 are left for the equipment type columns, which are
                                  // filled per type further down.
-                                 docTable.Rows[preeRowNum].Cells[9].Paragraphs[0].Append(dw["审查类型"].ToString());
-                                 docTable.Rows[preeRowNum].Cells[10].Paragraphs[0].Append(dw["参加单位"].ToString());
+                                 docTable.Rows[rowIndex].Cells[9].Paragraphs[0].Append(dw["审查类型"].ToString());
+                                 docTable.Rows[rowIndex].Cells[10].Paragraphs[0].Append(dw["参加单位"].ToString());
                                  // A stored range "start|end" is shown as "start至end".
-                                 docTable.Rows[preeRowNum].Cells[11].Paragraphs[0].Append(dw["审查时间"].ToString().Replace("|","至"));
-                                 docTable.Rows[preeRowNum].Cells[12].Paragraphs[0].Append(dw["整改验证时间"].ToString());
-                                 docTable.Rows[preeRowNum].Cells[13].Paragraphs[0].Append(dw["审查组长"].ToString());
-                                 docTable.Rows[preeRowNum].Cells[14].Paragraphs[0].Append(dw["注册意见"].ToString());
+                                 docTable.Rows[rowIndex].Cells[11].Paragraphs[0].Append(dw["审查时间"].ToString().Replace("|","至"));
+                                 docTable.Rows[rowIndex].Cells[12].Paragraphs[0].Append(dw["整改验证时间"].ToString());
+                                 docTable.Rows[rowIndex].Cells[13].Paragraphs[0].Append(dw["审查组长"].ToString());
+                                 docTable.Rows[rowIndex].Cells[14].Paragraphs[0].Append(dw["注册意见"].ToString());
 
                                  
                     
-                                 docTable.Rows[preeRowNum].Cells[15].Paragraphs[0].Append(dw["备注"].ToString());
+                                 docTable.Rows[rowIndex].Cells[15].Paragraphs[0].Append(dw["备注"].ToString());
 
                                  DBHelper dBHelper = new DBHelper();
                                  // Equipment types for this unit are read from EquipmentTypeTable
@@ -699,41 +699,41 @@ namespace OBSARIO.AcceptAudit.Common
                                      // one-off bookmark placed in cell 5.
                                      if(n>0)
                                      {
-                                         string orderFlagBut = "t" + Guid.NewGuid().ToString("N");
-                                         docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].AppendBookmark(orderFlagBut);
-                                         docTable.InsertRowAfterBookmark(doc.Bookmarks[orderFlagBut]);
-                                         preeRowNum++;
+                                         string bookmarkName = "t" + Guid.NewGuid().ToString("N");
+                                         docTable.Rows[rowIndex].Cells[5].Paragraphs[0].AppendBookmark(bookmarkName);
+                                         docTable.InsertRowAfterBookmark(doc.Bookmarks[bookmarkName]);
+                                         rowIndex++;
                                          // A row inserted while filling the A block also moves the
                                          // B block down by one.
                                          bRow++;
                                         // The inserted row copies the text of the row above.
                                         // Removing the first paragraph of every cell clears the
                                         // copied values before the type is written.
-                                        docTable.Rows[preeRowNum].Cells[0].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[1].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[2].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[3].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[4].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[6].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[7].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[8].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[9].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[10].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[11].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[12].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[13].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[14].Paragraphs[0].Remove(false);
-                                        docTable.Rows[preeRowNum].Cells[15].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[3].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[4].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[5].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[6].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[7].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[8].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[9].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[10].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[11].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[12].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[13].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[14].Paragraphs[0].Remove(false);
+                                        docTable.Rows[rowIndex].Cells[15].Paragraphs[0].Remove(false);
                                      }
                                      
                                      // Type values are written to the current row: the unit's row
                                      // for the first type and the newly inserted row for later
                                      // ones. A unit with no types leaves cells 5 to 8 empty.
-                                     docTable.Rows[preeRowNum].Cells[5].Paragraphs[0].Append(dwType["装备标识"].ToString());
-                                     docTable.Rows[preeRowNum].Cells[6].Paragraphs[0].Append(dwType["装备类别"].ToString());
-                                     docTable.Rows[preeRowNum].Cells[7].Paragraphs[0].Append(dwType["分系统类别"].ToString());
-                                     docTable.Rows[preeRowNum].Cells[8].Paragraphs[0].Append(dwType["承制性质"].ToString());
+                                     docTable.Rows[rowIndex].Cells[5].Paragraphs[0].Append(dwType["装备标识"].ToString());
+                                     docTable.Rows[rowIndex].Cells[6].Paragraphs[0].Append(dwType["装备类别"].ToString());
+                                     docTable.Rows[rowIndex].Cells[7].Paragraphs[0].Append(dwType["分系统类别"].ToString());
+                                     docTable.Rows[rowIndex].Cells[8].Paragraphs[0].Append(dwType["承制性质"].ToString());
 
                                     
                                  }
@@ -741,7 +741,7 @@ namespace OBSARIO.AcceptAudit.Common
                                 
                                 // Moves past the unit's last row, so the next unit starts after
                                 // any type rows added for this one.
-                                preeRowNum++;
+                                rowIndex++;
                             }
 
                         }
@@ -810,7 +810,7 @@ namespace OBSARIO.AcceptAudit.Common
                         // quotes are doubled for the SQL literal.
                         DataTable dt = dBHelper.ExecuteDataTable("select * from EquipmentTypeTable where isDel is null AND  guid='" + guid.Replace("'", "''") + "' ");
 
-                        Table docTable = doc.Tables[0] as Table;
+                        Table docTable = doc.Tables[0];
                         Bookmark mergeBookmark = doc.Bookmarks["数据"];
 
                         // The template has a single blank type row, so only rows beyond the first
@@ -874,7 +874,7 @@ namespace OBSARIO.AcceptAudit.Common
                 {
                     if (table.Rows.Count > 0)
                     {
-                        Table docTable = doc.Tables[0] as Table;
+                        Table docTable = doc.Tables[0];
                         Bookmark mergeBookmark = doc.Bookmarks["数据"];
 
                         // The template has 2 blank data rows, so table.Rows.Count minus 2 rows are
