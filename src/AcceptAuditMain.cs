@@ -1042,7 +1042,7 @@ namespace OBSARIO
                                 data审查概况List[15].Value = Convert.ToString(row["注册申报备注"]);
 
                                 data注册申报表[1].Value = guidStr;
-                                data注册申报表[2].Value = row["注册证书编号"].ToString(); ;
+                                data注册申报表[2].Value = row["注册证书编号"].ToString();
                                 data注册申报表[3].Value = row["承制单位类别"].ToString();
                                 data注册申报表[4].Value = row["发证日期"].ToString();
                                 data注册申报表[5].Value = row["注册证书有效期"].ToString();

@@ -661,7 +661,7 @@ public class DBHelper
         sda.Fill(ds, table.TableName);
         // Building the command builder on the adapter lets Update generate INSERT and UPDATE
         // statements from the select. It must exist before sda.Update runs.
-        SQLiteCommandBuilder mds = new SQLiteCommandBuilder(sda);
+        SQLiteCommandBuilder commandBuilder = new SQLiteCommandBuilder(sda);
 
         // Every name must be a column returned by the select. A missing name leaves a null entry,
         // and setting PrimaryKey with it fails. An empty array gives no key, so Merge appends
@@ -703,7 +703,7 @@ public class DBHelper
         string selectSql = string.Format("select * from {0}  {1} ", table.TableName, where);
         SQLiteDataAdapter sda = new SQLiteDataAdapter(selectSql, Connection);
         sda.Fill(ds, table.TableName);
-        SQLiteCommandBuilder mds = new SQLiteCommandBuilder(sda);
+        SQLiteCommandBuilder commandBuilder = new SQLiteCommandBuilder(sda);
 
         // This does the same as the multi-column overload, but with a single key column.
         ds.Tables[table.TableName].PrimaryKey = new DataColumn[] { ds.Tables[table.TableName].Columns[columnName] };

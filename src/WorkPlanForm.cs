@@ -113,7 +113,7 @@ namespace OBSARIO
             // mixed into this one.
             if (Directory.Exists(tempFilePath))
             {
-                Directory.Delete(tempFilePath, true); ;
+                Directory.Delete(tempFilePath, true);
             }
 
             Directory.CreateDirectory(tempFilePath);
@@ -176,8 +176,8 @@ namespace OBSARIO
 
                         progressForm.EditRemarkContent("移动文件...", 2, 21);
                         //判断是否已有这个guid
-                        string sectSql = string.Format("SELECT state FROM BusinessStateTable WHERE code='{0}' ORDER BY ID DESC LIMIT 1", EscapeSql(guid));
-                        string code = Convert.ToString(helper.ExecuteScalar(sectSql));
+                        string stateSql = string.Format("SELECT state FROM BusinessStateTable WHERE code='{0}' ORDER BY ID DESC LIMIT 1", EscapeSql(guid));
+                        string latestState = Convert.ToString(helper.ExecuteScalar(stateSql));
                         DataRow bsdr = bstable.NewRow();
                         bsdr["importTime"] = DateTime.Now.ToString("yyyy-MM-dd");
                         bsdr["code"] = guid;
@@ -190,7 +190,7 @@ namespace OBSARIO
                         // The package's own guid is kept only when that newest row has state "0".
                         // In every other case, including when no earlier row exists, the files and
                         // rows are stored under a freshly generated guid.
-                        if (!code.Equals("0"))
+                        if (!latestState.Equals("0"))
                         {
                             guid = System.Guid.NewGuid().ToString();
                         }
@@ -234,13 +234,13 @@ namespace OBSARIO
                             if (ds.Tables["GuidTable"] != null)
                             {
                                 ds.Tables.Remove("GuidTable");
-                            };
+                            }
                             for (int i = 0; i < ds.Tables.Count; i++)
                             {
                                 DataTable dt = ds.Tables[i];
                                 // When a new guid was generated, every imported row is re-pointed
                                 // to it, so that its rows stay tied to the moved folder.
-                                if (!code.Equals("0"))
+                                if (!latestState.Equals("0"))
                                 {
                                     for (int j = 0; j < dt.Rows.Count; j++)
                                     {
@@ -345,7 +345,7 @@ namespace OBSARIO
             if (saveFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             if (!(gridControl1.DataSource is DataTable))
             {
@@ -465,7 +465,7 @@ namespace OBSARIO
             if (openFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             GridControlBind();
             if (this.dockPanel申请单位.Visibility != DevExpress.XtraBars.Docking.DockVisibility.Hidden)
@@ -488,7 +488,7 @@ namespace OBSARIO
             if (saveFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             if (!(gridControl1.DataSource is DataTable))
             {
@@ -537,7 +537,7 @@ namespace OBSARIO
             if (saveFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             if (!(gridControl1.DataSource is DataTable))
             {
@@ -600,7 +600,7 @@ namespace OBSARIO
             if (openFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             GridControlBind();
             if (this.dockPanel申请单位.Visibility != DevExpress.XtraBars.Docking.DockVisibility.Hidden)
@@ -622,7 +622,7 @@ namespace OBSARIO
             if (openFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             GridControlBind();
             if (this.dockPanel申请单位.Visibility != DevExpress.XtraBars.Docking.DockVisibility.Hidden)
@@ -639,7 +639,7 @@ namespace OBSARIO
             if (openFileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
-            };
+            }
 
             GridControlBind();
             if (this.dockPanel申请单位.Visibility != DevExpress.XtraBars.Docking.DockVisibility.Hidden)

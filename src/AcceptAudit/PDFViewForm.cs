@@ -403,7 +403,7 @@ namespace OBSARIO.AcceptAudit
                         // lowercased extension. For example, "frzg" plus "Report.PDF" gives
                         // AccessoryFile\frzg.pdf. A re-upload overwrites that file and the row's
                         // MaterialName.
-                        string RealPath = @"AccessoryFile\" + materialID + Path.GetExtension(originalFilePath).ToLower(); ;
+                        string RealPath = @"AccessoryFile\" + materialID + Path.GetExtension(originalFilePath).ToLower();
                         string selectSql = string.Format(@"SELECT * FROM ProveMaterialTable   WHERE MaterialID='{0}' AND guid='{1}' ", EscapeSql(materialID), EscapeSql(detailguid));
                         DataTable dt = dbHelper.ExecuteDataTable(selectSql);
                         // Exactly one statement is built: an update when a row exists, otherwise
@@ -483,7 +483,7 @@ namespace OBSARIO.AcceptAudit
                 {
                     // The naming rule is the same as in the checked overload: the materialID plus
                     // the lowercased extension of the source file.
-                    string RealPath = @"AccessoryFile\" + materialID + Path.GetExtension(originalFilePath).ToLower(); ;
+                    string RealPath = @"AccessoryFile\" + materialID + Path.GetExtension(originalFilePath).ToLower();
                     string selectSql = string.Format(@"SELECT * FROM ProveMaterialTable   WHERE MaterialID='{0}' AND guid='{1}' ", EscapeSql(materialID), EscapeSql(detailguid));
                     DataTable dt = dbHelper.ExecuteDataTable(selectSql);
                     StringBuilder sbr = new StringBuilder();

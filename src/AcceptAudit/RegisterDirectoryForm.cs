@@ -256,7 +256,7 @@ namespace OBSARIO.AcceptAudit
             // The batch is the year and month of the save, e.g. "yyyy-MM" gives four year digits,
             // a dash and a two-digit month.
             parameters[17].Value = DateTime.Now.ToString("yyyy-MM");
-            parameters[18].Value = this.med处理意见.Text; ;
+            parameters[18].Value = this.med处理意见.Text;
             parameters[19].Value = isDel;
             // Working on a copy leaves the grid's own table, with its row states, untouched until
             // GridBind reloads it.
