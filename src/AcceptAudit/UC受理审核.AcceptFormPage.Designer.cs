@@ -11,7 +11,6 @@ namespace OBSARIO.AcceptAudit
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Timers;
     using System.Windows.Forms;
     using DevExpress.XtraBars.Docking2010;
     using DevExpress.XtraGrid;
