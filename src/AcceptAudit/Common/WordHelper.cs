@@ -308,25 +308,25 @@ namespace OBSARIO.AcceptAudit.Common
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
                         {
 
-                            string orderflag = Convert.ToString(tableGroup.Rows[i]["申请承制单位类别"]);
+                            string category = Convert.ToString(tableGroup.Rows[i]["申请承制单位类别"]);
                             // Quotes in the category value are doubled so the Select filter string
                             // stays well formed.
-                            DataRow[] dr = table.Select("申请承制单位类别='" + orderflag.Replace("'", "''") + "'");
+                            DataRow[] categoryRows = table.Select("申请承制单位类别='" + category.Replace("'", "''") + "'");
                             Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
                             // Any category other than the exact string "A类" is written into the B
                             // block.
-                            if (orderflag.Equals("A类"))
+                            if (category.Equals("A类"))
                             {
                                 mergeBookmark = doc.Bookmarks["A类数据"];
                                 rowIndex = aRow;
                                 // Rows inserted into the A block push the B block down by the same
                                 // amount. For example, 5 A rows means 3 inserted rows, so B starts
                                 // at 7+3=10.
-                                if (dr.Length > 2)
+                                if (categoryRows.Length > 2)
                                 {
-                                    bRow = bRow + (dr.Length - 2);
+                                    bRow = bRow + (categoryRows.Length - 2);
                                 }
                             }
                             else
@@ -336,9 +336,9 @@ namespace OBSARIO.AcceptAudit.Common
                             }
                             // Only rows beyond the block's 2 template rows are inserted, and each
                             // is added after the block's bookmark.
-                            if (dr.Length > 2)
+                            if (categoryRows.Length > 2)
                             {
-                                for (int d = 1; d <= dr.Length - 2; d++)
+                                for (int d = 1; d <= categoryRows.Length - 2; d++)
                                 {
                                     docTable.InsertRowAfterBookmark(mergeBookmark);
                                 }
@@ -346,9 +346,9 @@ namespace OBSARIO.AcceptAudit.Common
 
 
                             // Numbering restarts at 1 within each category block.
-                            for (int r = 0; r < dr.Length; r++)
+                            for (int r = 0; r < categoryRows.Length; r++)
                             {
-                                DataRow dw = dr[r];
+                                DataRow dw = categoryRows[r];
                                 docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
                                 docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["申请单位全称"].ToString());
                                 docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["申请单位代号"].ToString());
@@ -407,20 +407,20 @@ namespace OBSARIO.AcceptAudit.Common
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
                         {
 
-                            string orderflag = Convert.ToString(tableGroup.Rows[i]["申请承制单位类别"]);
-                            DataRow[] dr = table.Select("申请承制单位类别='" + orderflag.Replace("'", "''") + "'");
+                            string category = Convert.ToString(tableGroup.Rows[i]["申请承制单位类别"]);
+                            DataRow[] categoryRows = table.Select("申请承制单位类别='" + category.Replace("'", "''") + "'");
                             Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
-                            if (orderflag.Equals("A类"))
+                            if (category.Equals("A类"))
                             {
                                 mergeBookmark = doc.Bookmarks["A类数据"];
                                 rowIndex = aRow;
                                 // Extra A rows shift the B block start. This has to happen before
                                 // the B group is filled.
-                                if (dr.Length > 2)
+                                if (categoryRows.Length > 2)
                                 {
-                                    bRow=bRow+(dr.Length-2);
+                                    bRow=bRow+(categoryRows.Length-2);
                                 }
                             }
                             else
@@ -428,18 +428,18 @@ namespace OBSARIO.AcceptAudit.Common
                                 mergeBookmark = doc.Bookmarks["B类数据"];
                                 rowIndex = bRow;
                             }
-                            if (dr.Length > 2)
+                            if (categoryRows.Length > 2)
                             {
-                                for (int d = 1; d <= dr.Length - 2; d++)
+                                for (int d = 1; d <= categoryRows.Length - 2; d++)
                                 {
                                     docTable.InsertRowAfterBookmark(mergeBookmark);
                                 }
                             }
 
 
-                            for (int r = 0; r < dr.Length; r++)
+                            for (int r = 0; r < categoryRows.Length; r++)
                             {
-                                DataRow dw = dr[r];
+                                DataRow dw = categoryRows[r];
                                 docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
                                 docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["申请单位全称"].ToString());
                                 docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["审查牵头单位"].ToString());
@@ -526,19 +526,19 @@ namespace OBSARIO.AcceptAudit.Common
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
                         {
 
-                            string orderflag = Convert.ToString(tableGroup.Rows[i]["申请装备承制单位类别"]);
-                            DataRow[] dr = table.Select("申请装备承制单位类别='" + orderflag.Replace("'", "''") + "'");
+                            string category = Convert.ToString(tableGroup.Rows[i]["申请装备承制单位类别"]);
+                            DataRow[] categoryRows = table.Select("申请装备承制单位类别='" + category.Replace("'", "''") + "'");
                             Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
-                            if (orderflag.Equals("A类"))
+                            if (category.Equals("A类"))
                             {
                                 mergeBookmark = doc.Bookmarks["A类数据"];
                                 rowIndex = aRow;
                                 // For example, 4 A rows means 2 inserted, so B starts at 6+2=8.
-                                if (dr.Length > 2)
+                                if (categoryRows.Length > 2)
                                 {
-                                    bRow = bRow + (dr.Length - 2);
+                                    bRow = bRow + (categoryRows.Length - 2);
                                 }
                             }
                             else
@@ -546,18 +546,18 @@ namespace OBSARIO.AcceptAudit.Common
                                 mergeBookmark = doc.Bookmarks["B类数据"];
                                 rowIndex = bRow;
                             }
-                            if (dr.Length > 2)
+                            if (categoryRows.Length > 2)
                             {
-                                for (int d = 1; d <= dr.Length - 2; d++)
+                                for (int d = 1; d <= categoryRows.Length - 2; d++)
                                 {
                                     docTable.InsertRowAfterBookmark(mergeBookmark);
                                 }
                             }
 
 
-                            for (int r = 0; r < dr.Length; r++)
+                            for (int r = 0; r < categoryRows.Length; r++)
                             {
-                                DataRow dw = dr[r];
+                                DataRow dw = categoryRows[r];
                                 docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
                                 docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["承制单位名称"].ToString());
                                 docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["参加单位"].ToString());
@@ -628,12 +628,12 @@ namespace OBSARIO.AcceptAudit.Common
                         for (int i = 0; i < tableGroup.Rows.Count; i++)
                         {
 
-                            string orderflag = Convert.ToString(tableGroup.Rows[i]["承制单位类别"]);
-                            DataRow[] dr = table.Select("承制单位类别='" + orderflag.Replace("'", "''") + "'");
+                            string category = Convert.ToString(tableGroup.Rows[i]["承制单位类别"]);
+                            DataRow[] categoryRows = table.Select("承制单位类别='" + category.Replace("'", "''") + "'");
                             Table docTable = doc.Tables[0];
                             Bookmark mergeBookmark = null;
 
-                            if (orderflag.Equals("A类"))
+                            if (category.Equals("A类"))
                             {
                                 // This template marks its blocks with bookmarks named A类 and B类,
                                 // not the A类数据 and B类数据 used by the other templates.
@@ -643,9 +643,9 @@ namespace OBSARIO.AcceptAudit.Common
                                 // This shift accounts only for extra unit rows. Rows added for
                                 // extra equipment types are counted separately through bRow++
                                 // below.
-                                if (dr.Length > 2)
+                                if (categoryRows.Length > 2)
                                 {
-                                     bRow = bRow + (dr.Length - 2);
+                                     bRow = bRow + (categoryRows.Length - 2);
                                 }
                              
                             }
@@ -655,16 +655,16 @@ namespace OBSARIO.AcceptAudit.Common
                                 rowIndex = bRow;
                             }
 
-                            if (dr.Length > 2) {
-                                for (int d = 1; d <= dr.Length - 2; d++)
+                            if (categoryRows.Length > 2) {
+                                for (int d = 1; d <= categoryRows.Length - 2; d++)
                                 {
                                     docTable.InsertRowAfterBookmark(mergeBookmark);
                                 }
                             }
 
-                            for (int r = 0; r < dr.Length; r++)
+                            for (int r = 0; r < categoryRows.Length; r++)
                             {
-                                DataRow dw = dr[r];
+                                DataRow dw = categoryRows[r];
                                  docTable.Rows[rowIndex].Cells[0].Paragraphs[0].Append((r + 1).ToString());
                                  docTable.Rows[rowIndex].Cells[1].Paragraphs[0].Append(dw["名称"].ToString());
                                  docTable.Rows[rowIndex].Cells[2].Paragraphs[0].Append(dw["代号"].ToString());
