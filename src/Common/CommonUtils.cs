@@ -262,9 +262,7 @@ namespace OBSARIO.Common
                 // Starting at DocumentElement skips anything before the root.
                 XmlNodeReader xmlReader = new XmlNodeReader(xmlDoc.DocumentElement);
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
-                object obj = xmlSerializer.Deserialize(xmlReader);
-
-                return (T)obj;
+                return (T)xmlSerializer.Deserialize(xmlReader);
             }
             catch (Exception)
             {

@@ -530,7 +530,7 @@ namespace OBSARIO.Common
                     // Unchecking every item does not produce an empty toolbar. The value from
                     // before the edit is returned instead, so at least the previous buttons
                     // remain.
-                    if ((int)t == 0)
+                    if (t == 0)
                         return _old表格工具栏;
                     return t;
                 }
