@@ -41,8 +41,8 @@ namespace OBSARIO.Common
 
                 IsLoadSuccess = true;
 
-                ((this._axdsoframer as AxFramerControl)).Menubar = false;
-                ((this._axdsoframer as AxFramerControl)).Titlebar = false;
+                (this._axdsoframer as AxFramerControl).Menubar = false;
+                (this._axdsoframer as AxFramerControl).Titlebar = false;
             }
             catch (Exception ex)
             {
@@ -74,7 +74,7 @@ namespace OBSARIO.Common
             // Failures are swallowed; callers get no signal.
             try
             {
-                ((this._axdsoframer as AxFramerControl)).Open(document);
+                (this._axdsoframer as AxFramerControl).Open(document);
             }
             catch(Exception){}
         }
@@ -86,7 +86,7 @@ namespace OBSARIO.Common
         {
             try
             {
-                return ((this._axdsoframer as AxFramerControl)).DocumentFullName;
+                return (this._axdsoframer as AxFramerControl).DocumentFullName;
             }
             catch (Exception) 
             {
@@ -101,7 +101,7 @@ namespace OBSARIO.Common
         {
             try
             {
-                ((this._axdsoframer as AxFramerControl)).Save();
+                (this._axdsoframer as AxFramerControl).Save();
             }
             catch
             {
@@ -119,7 +119,7 @@ namespace OBSARIO.Common
             // caller.
             try
             {
-                ((this._axdsoframer as AxFramerControl)).ShowDialog(dsoShowDialogType.dsoDialogPrint);
+                (this._axdsoframer as AxFramerControl).ShowDialog(dsoShowDialogType.dsoDialogPrint);
             }
             catch (Exception ex)
             {
