@@ -30,7 +30,7 @@ namespace OBSARIO.Common
                 this.labelControl未找到文件.Visible = false;
 
                 String tDocumentFilePath = "";
-                if (value != null && value.ToString().Trim() != "")
+                if (value != null && value.Trim() != "")
                 {
                     tDocumentFilePath = value;
                 }
