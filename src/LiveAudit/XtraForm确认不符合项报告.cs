@@ -869,16 +869,16 @@ namespace OBSARIO.LiveAudit
                 row["审查项目"] = this.cbe审查项目.SelectedItem;
                 // If neither box is checked this stays "". Otherwise it is the caption followed by
                 // the clause, the same layout Load splits on.
-                string str = "";
+                string 条款 = "";
                 if (this.checkEditGJB9001B.Checked)
                 {
-                    str = this.checkEditGJB9001B.Text.Trim() + this.textEditGJB9001B.Text.Trim();
+                    条款 = this.checkEditGJB9001B.Text.Trim() + this.textEditGJB9001B.Text.Trim();
                 }
                 if (this.checkEditGJB9001C.Checked)
                 {
-                    str = this.checkEditGJB9001C.Text.Trim() + this.textEditGJB9001C.Text.Trim();
+                    条款 = this.checkEditGJB9001C.Text.Trim() + this.textEditGJB9001C.Text.Trim();
                 }
-                row["不符合对应的审查准则条款"] = str;
+                row["不符合对应的审查准则条款"] = 条款;
                 row["质量手册条款号"] = this.textEdit质量手册条款号.Text.Trim();
                 row["不符合程度"] = this.comboBoxEdit不符合程度.SelectedItem;
                 row["受审查单位"] = LiveAuditForm.全局_受审查单位;
@@ -937,8 +937,8 @@ namespace OBSARIO.LiveAudit
             this.comboBoxEdit不符合程度.SelectedIndex = 0;
             // Only scoring rows with a non-empty 重要程度 are offered, in 项目序号 order. The combo is
             // disabled, so its value comes only from row [0] below.
-            DataRow[] rowArray = this._dataset.Tables["审查评分表"].Select("重要程度<>''", "项目序号 asc");
-            foreach (DataRow row in rowArray)
+            DataRow[] 评分行 = this._dataset.Tables["审查评分表"].Select("重要程度<>''", "项目序号 asc");
+            foreach (DataRow row in 评分行)
             {
                 this.cbe审查项目.Properties.Items.Add(row["审查内容"]);
             }
@@ -949,18 +949,18 @@ namespace OBSARIO.LiveAudit
                 // Selection matches by string, so a stored item not in the filtered list leaves
                 // the combo empty.
                 this.cbe审查项目.SelectedItem = Convert.ToString(this._不符合项报告[0]["审查项目"]);
-                string str = this._不符合项报告[0]["不符合对应的审查准则条款"].ToString();
+                string 条款 = this._不符合项报告[0]["不符合对应的审查准则条款"].ToString();
                 // The prefix is 8 characters long, so "GJB9001B4.2.1" puts "4.2.1" in the text
                 // box. Setting Checked also runs the toggle handler, which enables that text box.
-                if (str.StartsWith("GJB9001B"))
+                if (条款.StartsWith("GJB9001B"))
                 {
                     this.checkEditGJB9001B.Checked = true;
-                    this.textEditGJB9001B.Text = str.Remove(0, 8);
+                    this.textEditGJB9001B.Text = 条款.Remove(0, 8);
                 }
-                if (str.StartsWith("GJB9001C"))
+                if (条款.StartsWith("GJB9001C"))
                 {
                     this.checkEditGJB9001C.Checked = true;
-                    this.textEditGJB9001C.Text = str.Remove(0, 8);
+                    this.textEditGJB9001C.Text = 条款.Remove(0, 8);
                 }
                 this.textEdit质量手册条款号.Text = this._不符合项报告[0]["质量手册条款号"].ToString();
                 this.comboBoxEdit不符合程度.SelectedItem = this._不符合项报告[0]["不符合程度"];
@@ -973,111 +973,111 @@ namespace OBSARIO.LiveAudit
                 this.checkEdit10.Checked = this._不符合项报告[0]["下次监督审查时验证纠正措施的有效性"].ToString() == "1";
                 this.checkEdit11.Checked = this._不符合项报告[0]["其他"].ToString() == "1";
                 // Each date starts at now. Parsing fills it from the stored "yyyy-MM-dd" text.
-                DateTime time = DateTime.Now;
-                DateTimeUtils.TryParse(this._不符合项报告[0]["审查员日期"].ToString(), out time);
-                DateTime time2 = DateTime.Now;
-                DateTimeUtils.TryParse(this._不符合项报告[0]["审查组长1日期"].ToString(), out time2);
-                DateTime time3 = DateTime.Now;
-                DateTimeUtils.TryParse(this._不符合项报告[0]["受审查单位代表日期"].ToString(), out time3);
-                DateTime time4 = DateTime.Now;
-                DateTimeUtils.TryParse(this._不符合项报告[0]["军事代表日期"].ToString(), out time4);
-                DateTime time5 = DateTime.Now;
-                DateTimeUtils.TryParse(this._不符合项报告[0]["审查组长2日期"].ToString(), out time5);
-                this.dateEdit不符合项报告审查员日期.DateTime = time;
-                this.dateEdit不符合项报告审查组长1日期.DateTime = time2;
-                this.dateEdit不符合项报告申请单位代表日期.DateTime = time3;
-                this.dateEdit不符合项报告军事代表日期.DateTime = time4;
-                this.dateEdit不符合项报告审查组长2日期.DateTime = time5;
+                DateTime 审查员日期 = DateTime.Now;
+                DateTimeUtils.TryParse(this._不符合项报告[0]["审查员日期"].ToString(), out 审查员日期);
+                DateTime 审查组长1日期 = DateTime.Now;
+                DateTimeUtils.TryParse(this._不符合项报告[0]["审查组长1日期"].ToString(), out 审查组长1日期);
+                DateTime 受审查单位代表日期 = DateTime.Now;
+                DateTimeUtils.TryParse(this._不符合项报告[0]["受审查单位代表日期"].ToString(), out 受审查单位代表日期);
+                DateTime 军事代表日期 = DateTime.Now;
+                DateTimeUtils.TryParse(this._不符合项报告[0]["军事代表日期"].ToString(), out 军事代表日期);
+                DateTime 审查组长2日期 = DateTime.Now;
+                DateTimeUtils.TryParse(this._不符合项报告[0]["审查组长2日期"].ToString(), out 审查组长2日期);
+                this.dateEdit不符合项报告审查员日期.DateTime = 审查员日期;
+                this.dateEdit不符合项报告审查组长1日期.DateTime = 审查组长1日期;
+                this.dateEdit不符合项报告申请单位代表日期.DateTime = 受审查单位代表日期;
+                this.dateEdit不符合项报告军事代表日期.DateTime = 军事代表日期;
+                this.dateEdit不符合项报告审查组长2日期.DateTime = 审查组长2日期;
                 // Both leader fields come from the global session value, not from the source rows.
                 this.textEdit不符合项报告审查组长1.Text = LiveAuditForm.全局_审查组长;
                 this.textEdit不符合项报告审查组长2.Text = LiveAuditForm.全局_审查组长;
-                string str2 = "";
-                string str3 = "";
-                string str4 = "";
-                string str5 = "";
-                string str6 = "";
-                string str7 = "";
-                string str8 = "";
-                string str9 = "";
+                string 审查员 = "";
+                string 受审查部门 = "";
+                string 陪同人员 = "";
+                string 事实描述 = "";
+                string 整改验证情况 = "";
+                string 没有纠正原因 = "";
+                string 受审查单位代表 = "";
+                string 军事代表 = "";
                 this._关联ID = "";
                 // Names are joined with "、", and a value is skipped if it appears anywhere in the
                 // joined string so far. A substring match counts, so "张" is dropped after "张三".
                 // Free-text fields are joined with CRLF and are not deduplicated.
-                foreach (DataRow row2 in this._不符合项报告)
+                foreach (DataRow row in this._不符合项报告)
                 {
-                    string str10;
-                    this._关联ID = this._关联ID + row2["GUID"] + ";";
-                    str10 = "";
-                    str10 = row2["审查员"].ToString().Trim();
-                    if ((str10 != "") && !str2.Contains(str10))
+                    string 值;
+                    this._关联ID = this._关联ID + row["GUID"] + ";";
+                    值 = "";
+                    值 = row["审查员"].ToString().Trim();
+                    if ((值 != "") && !审查员.Contains(值))
                     {
-                        str2 = str2 + str10 + "、";
+                        审查员 = 审查员 + 值 + "、";
                     }
-                    str10 = row2["受审查部门"].ToString().Trim();
-                    if ((str10 != "") && !str3.Contains(str10))
+                    值 = row["受审查部门"].ToString().Trim();
+                    if ((值 != "") && !受审查部门.Contains(值))
                     {
-                        str3 = str3 + str10 + "、";
+                        受审查部门 = 受审查部门 + 值 + "、";
                     }
-                    str10 = row2["陪同人员"].ToString().Trim();
-                    if ((str10 != "") && !str4.Contains(str10))
+                    值 = row["陪同人员"].ToString().Trim();
+                    if ((值 != "") && !陪同人员.Contains(值))
                     {
-                        str4 = str4 + str10 + "、";
+                        陪同人员 = 陪同人员 + 值 + "、";
                     }
-                    str10 = row2["不符合项事实描述"].ToString().Trim();
-                    if (str10 != "")
+                    值 = row["不符合项事实描述"].ToString().Trim();
+                    if (值 != "")
                     {
-                        str5 = str5 + str10 + "\r\n";
+                        事实描述 = 事实描述 + 值 + "\r\n";
                     }
-                    str10 = row2["整改验证情况确认描述"].ToString().Trim();
-                    if (str10 != "")
+                    值 = row["整改验证情况确认描述"].ToString().Trim();
+                    if (值 != "")
                     {
-                        str6 = str6 + str10 + "\r\n";
+                        整改验证情况 = 整改验证情况 + 值 + "\r\n";
                     }
-                    str10 = row2["不符合事实没有纠正原因"].ToString().Trim();
-                    if (str10 != "")
+                    值 = row["不符合事实没有纠正原因"].ToString().Trim();
+                    if (值 != "")
                     {
-                        str7 = str7 + str10 + "\r\n";
+                        没有纠正原因 = 没有纠正原因 + 值 + "\r\n";
                     }
-                    str10 = row2["受审查单位代表"].ToString().Trim();
-                    if ((str10 != "") && !str8.Contains(str10))
+                    值 = row["受审查单位代表"].ToString().Trim();
+                    if ((值 != "") && !受审查单位代表.Contains(值))
                     {
-                        str8 = str8 + str10 + "、";
+                        受审查单位代表 = 受审查单位代表 + 值 + "、";
                     }
-                    str10 = row2["军事代表"].ToString().Trim();
-                    if ((str10 != "") && !str9.Contains(str10))
+                    值 = row["军事代表"].ToString().Trim();
+                    if ((值 != "") && !军事代表.Contains(值))
                     {
-                        str9 = str9 + str10 + "、";
+                        军事代表 = 军事代表 + 值 + "、";
                     }
                 }
                 // Removes the separator after the last name. For example, "甲、乙、" becomes "甲、乙".
-                if (str2.EndsWith("、"))
+                if (审查员.EndsWith("、"))
                 {
-                    str2 = str2.Remove(str2.Length - 1);
+                    审查员 = 审查员.Remove(审查员.Length - 1);
                 }
-                if (str3.EndsWith("、"))
+                if (受审查部门.EndsWith("、"))
                 {
-                    str3 = str3.Remove(str3.Length - 1);
+                    受审查部门 = 受审查部门.Remove(受审查部门.Length - 1);
                 }
-                if (str4.EndsWith("、"))
+                if (陪同人员.EndsWith("、"))
                 {
-                    str4 = str4.Remove(str4.Length - 1);
+                    陪同人员 = 陪同人员.Remove(陪同人员.Length - 1);
                 }
-                if (str8.EndsWith("、"))
+                if (受审查单位代表.EndsWith("、"))
                 {
-                    str8 = str8.Remove(str8.Length - 1);
+                    受审查单位代表 = 受审查单位代表.Remove(受审查单位代表.Length - 1);
                 }
-                if (str9.EndsWith("、"))
+                if (军事代表.EndsWith("、"))
                 {
-                    str9 = str9.Remove(str9.Length - 1);
+                    军事代表 = 军事代表.Remove(军事代表.Length - 1);
                 }
-                this.textEdit受审查部门.Text = str3;
-                this.textEdit陪同人员.Text = str4;
-                this.textEdit不符合项报告审查员.Text = str2;
-                this.textEdit不符合项报告申请单位代表.Text = str8;
-                this.textEdit不符合项报告军事代表.Text = str9;
-                this.memoEdit8.Text = str5;
-                this.memoEdit11.Text = str6;
-                this.memoEdit6.Text = str7;
+                this.textEdit受审查部门.Text = 受审查部门;
+                this.textEdit陪同人员.Text = 陪同人员;
+                this.textEdit不符合项报告审查员.Text = 审查员;
+                this.textEdit不符合项报告申请单位代表.Text = 受审查单位代表;
+                this.textEdit不符合项报告军事代表.Text = 军事代表;
+                this.memoEdit8.Text = 事实描述;
+                this.memoEdit11.Text = 整改验证情况;
+                this.memoEdit6.Text = 没有纠正原因;
                 // If the first source row is already confirmed, confirming again is blocked. The
                 // other rows are not checked.
                 if (this._不符合项报告[0]["是否确认"].Equals("已确认"))
