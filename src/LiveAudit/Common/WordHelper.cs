@@ -262,9 +262,7 @@ namespace OBSARIO.LiveAudit.Common
             {
                 Directory.CreateDirectory(wordSavePath);
             }
-            object savePath = wordSavePath + "\\秩序表预览.doc";
-
-            return savePath.ToString();
+            return wordSavePath + "\\秩序表预览.doc";
         }
         public static string ExportWordGradeTable(string wordTemplatePath, string docSavePath, DataSet dataSet)
         {
@@ -336,14 +334,14 @@ namespace OBSARIO.LiveAudit.Common
                                     table.Rows[1 + i].Cells[1].Paragraphs[0].Append(deshifen.ToString());
                                     table.Rows[1 + i].Cells[2].Paragraphs[0].Append(deshilv.ToString("0"));
                                     table.Rows[1 + i].Cells[3].Paragraphs[0].Append(jielun);
-                                    table.Rows[1 + i].Cells[4].Paragraphs[0].Append(Convert.ToString(NBS));
+                                    table.Rows[1 + i].Cells[4].Paragraphs[0].Append(NBS);
                                 }
                                 else
                                 {
                                     table.Rows[1 + i].Cells[2].Paragraphs[0].Append(deshifen.ToString());
                                     table.Rows[1 + i].Cells[3].Paragraphs[0].Append(deshilv.ToString("0"));
                                     table.Rows[1 + i].Cells[4].Paragraphs[0].Append(jielun);
-                                    table.Rows[1 + i].Cells[5].Paragraphs[0].Append(Convert.ToString(NBS));
+                                    table.Rows[1 + i].Cells[5].Paragraphs[0].Append(NBS);
                                 }
 
                             }
@@ -815,12 +813,9 @@ namespace OBSARIO.LiveAudit.Common
                         doc.Bookmarks["一般项合格"].SetText(yiGeCount.ToString());
                         doc.Bookmarks["一般项基本合格"].SetText(yiJiBuGeCount.ToString());
                         doc.Bookmarks["一般项不合格"].SetText(yibuGeCount.ToString());
-                        int temp33 = heGeCount + zheGeCount + yiGeCount;
-                        doc.Bookmarks["合计合格"].SetText(temp33.ToString());
-                        int temp34 = jiBuGeCount + zhiJiBuGeCount + yiJiBuGeCount;
-                        doc.Bookmarks["合计基本合格"].SetText(temp34.ToString());
-                        int temp35 = buGeCount + zheBuGeCount + yibuGeCount;
-                        doc.Bookmarks["合计不合格"].SetText(temp35.ToString());
+                        doc.Bookmarks["合计合格"].SetText((heGeCount + zheGeCount + yiGeCount).ToString());
+                        doc.Bookmarks["合计基本合格"].SetText((jiBuGeCount + zhiJiBuGeCount + yiJiBuGeCount).ToString());
+                        doc.Bookmarks["合计不合格"].SetText((buGeCount + zheBuGeCount + yibuGeCount).ToString());
                     }
 
                 }
@@ -1450,11 +1445,11 @@ namespace OBSARIO.LiveAudit.Common
                     DataRow row = typeTable.Rows[i];
 
                     table.Rows[14 + i].Cells[0].Paragraphs[0].Append((i + 1).ToString());
-                    table.Rows[14 + i].Cells[1].Paragraphs[0].Append(Convert.ToString(row["装备标识"].ToString()));
-                    table.Rows[14 + i].Cells[2].Paragraphs[0].Append(Convert.ToString(row["装备类别"].ToString()));
-                    table.Rows[14 + i].Cells[3].Paragraphs[0].Append(Convert.ToString(row["分系统类别"].ToString()));
-                    table.Rows[14 + i].Cells[4].Paragraphs[0].Append(Convert.ToString(row["承制性质"].ToString()));
-                    table.Rows[14 + i].Cells[5].Paragraphs[0].Append(Convert.ToString(row["备注"].ToString()));
+                    table.Rows[14 + i].Cells[1].Paragraphs[0].Append(row["装备标识"].ToString());
+                    table.Rows[14 + i].Cells[2].Paragraphs[0].Append(row["装备类别"].ToString());
+                    table.Rows[14 + i].Cells[3].Paragraphs[0].Append(row["分系统类别"].ToString());
+                    table.Rows[14 + i].Cells[4].Paragraphs[0].Append(row["承制性质"].ToString());
+                    table.Rows[14 + i].Cells[5].Paragraphs[0].Append(row["备注"].ToString());
 
                 }
 
@@ -2020,7 +2015,7 @@ namespace OBSARIO.LiveAudit.Common
                             table.Rows[10 + i].Cells[1].Paragraphs[0].Append(Convert.ToString(tableOfTeamMembers.Rows[i]["姓名"]));
                             table.Rows[10 + i].Cells[2].Paragraphs[0].Append(Convert.ToString(tableOfTeamMembers.Rows[i]["工作单位及职别"]));
                             table.Rows[10 + i].Cells[3].Paragraphs[0].Append(isreveiwerreg + "/" + Convert.ToString(tableOfTeamMembers.Rows[i]["专业"]));
-                            table.Rows[10 + i].Cells[4].Paragraphs[0].Append(Convert.ToString(isreviewerno));
+                            table.Rows[10 + i].Cells[4].Paragraphs[0].Append(isreviewerno);
                         }
                     }
                 }
