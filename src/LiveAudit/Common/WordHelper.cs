@@ -760,7 +760,7 @@ namespace OBSARIO.LiveAudit.Common
                                 temp = string.IsNullOrEmpty(temp) ? "0" : temp;
                                 int koufen = Convert.ToInt32(temp);
                                 int deshifen = defen - koufen;
-                                int isBool = (i - 20) == 16 ? 2 : 0;
+                                int cellShift = (i - 20) == 16 ? 2 : 0;
                                 double deshilv = 0.0;
                                 string jieluntemp = "";
                                 string jielun = Convert.ToString(arrayRow[i]["最终结论"]).Trim();
@@ -768,15 +768,15 @@ namespace OBSARIO.LiveAudit.Common
                                 if (LiveAuditForm.全局_审查方式 == 审查方式.现场审查)
                                 {
                                     if (jielun == "") jielun = jieluntemp;
-                                    table.Rows[i - 21].Cells[4 - isBool].Paragraphs[0].Append(deshifen.ToString());
-                                    table.Rows[i - 21].Cells[5 - isBool].Paragraphs[0].Append(deshilv.ToString("0"));
-                                    table.Rows[i - 21].Cells[6 - isBool].Paragraphs[0].Append(jielun);
+                                    table.Rows[i - 21].Cells[4 - cellShift].Paragraphs[0].Append(deshifen.ToString());
+                                    table.Rows[i - 21].Cells[5 - cellShift].Paragraphs[0].Append(deshilv.ToString("0"));
+                                    table.Rows[i - 21].Cells[6 - cellShift].Paragraphs[0].Append(jielun);
                                 }
                                 if (LiveAuditForm.全局_审查方式 == 审查方式.文件审查)
                                 {
-                                    table.Rows[i - 21].Cells[4 - isBool].Paragraphs[0].Append("");
-                                    table.Rows[i - 21].Cells[5 - isBool].Paragraphs[0].Append("");
-                                    table.Rows[i - 21].Cells[6 - isBool].Paragraphs[0].Append(jielun);
+                                    table.Rows[i - 21].Cells[4 - cellShift].Paragraphs[0].Append("");
+                                    table.Rows[i - 21].Cells[5 - cellShift].Paragraphs[0].Append("");
+                                    table.Rows[i - 21].Cells[6 - cellShift].Paragraphs[0].Append(jielun);
                                 }
                             }
                             catch { }
