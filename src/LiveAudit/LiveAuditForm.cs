@@ -304,7 +304,7 @@ namespace OBSARIO.LiveAudit
 
         /// <summary>
         /// 审查项目得分率与结论。得分率为保留分值的百分比；结论的界限（80% 及以上合格，60% 及以上基本合格，
-        /// 其下不合格）是本程序自定的，src 中的代码和模板都没有给出。分值为 0 的项目无分可扣，记为 100%。
+        /// 其下不合格）是本程序自定的。分值为 0 的项目无分可扣，记为 100%。
         /// </summary>
         public static void Cal审查项目得分率(uint 分值, uint 扣分, out double 得分率, out string 结论)
         {
