@@ -69,11 +69,11 @@ namespace OBSARIO.Enterprise.UControl
                 // Rows are picked by a LIKE prefix on AnnexType, so only this control's attachment
                 // kind is loaded, in MaterialID order. AnnexType must be set before SetTable,
                 // since the filter reads it at assignment time.
-                DataRow[] Rows = value.Select("MaterialID like '" + this.annexType + "%'", "MaterialID ASC");
+                DataRow[] rows = value.Select("MaterialID like '" + this.annexType + "%'", "MaterialID ASC");
                 DataTable tableData = proveMaterialTable.Clone();
-                for (int i = 0; i < Rows.Length; i++)
+                for (int i = 0; i < rows.Length; i++)
                 {
-                    tableData.Rows.Add(Rows[i].ItemArray);
+                    tableData.Rows.Add(rows[i].ItemArray);
                 }
                 // Merge keys on the MaterialID primary key, so setting the table again updates
                 // matching rows instead of adding duplicates. Rows with a repeated MaterialID in
@@ -189,13 +189,13 @@ namespace OBSARIO.Enterprise.UControl
             // downloads, 2 deletes. Their order must stay the same.
             if (btnUpload.Properties.Buttons != null) btnUpload.Properties.Buttons.Clear();
             btnUpload.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "点击上传", -1, true, true, false, 
-                DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut((Keys)(Keys.None)), 
+                DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(Keys.None), 
                 new DevExpress.Utils.SerializableAppearanceObject(), "点击上传附件", null, null, true),
             new EditorButton(ButtonPredefines.Glyph, "下载", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, 
-                null, new DevExpress.Utils.KeyShortcut((Keys)(Keys.None)), new DevExpress.Utils.SerializableAppearanceObject(), 
+                null, new DevExpress.Utils.KeyShortcut(Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), 
                 "点击下载附件", null, null, true), 
             new EditorButton(ButtonPredefines.Glyph, "删除", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, 
-                null, new DevExpress.Utils.KeyShortcut((Keys)(Keys.None)), new DevExpress.Utils.SerializableAppearanceObject(), 
+                null, new DevExpress.Utils.KeyShortcut(Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), 
                 "点击删除附件", null, null, true) });
             btnUpload.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             btnUpload.Size = new Size(300, 24);
@@ -298,16 +298,16 @@ namespace OBSARIO.Enterprise.UControl
                 if (!string.IsNullOrEmpty(fileName))
                 {
                     DataRow[] drs = proveMaterialTable.Select(string.Format("MaterialID='{0}'", materialID));
-                    DataRow dr1 = null;
+                    DataRow dr = null;
                     if (drs.Length > 0)
                     {
-                        dr1 = drs[0];
+                        dr = drs[0];
                     }
                     else {
-                        dr1 = proveMaterialTable.NewRow();
-                        dr1["guid"] = guidStr;
-                        dr1["MaterialID"] = materialID;
-                        proveMaterialTable.Rows.Add(dr1);
+                        dr = proveMaterialTable.NewRow();
+                        dr["guid"] = guidStr;
+                        dr["MaterialID"] = materialID;
+                        proveMaterialTable.Rows.Add(dr);
                         // 增加一个附件按钮
                         AddButtonEditControls(this.tableLayoutPanel附件表格);
                     }
@@ -317,13 +317,13 @@ namespace OBSARIO.Enterprise.UControl
                         // example, a.PDF under MaterialID qt2014-01-010312345 becomes
                         // AccessoryFile\qt2014-01-010312345.pdf. The user's file name is kept only
                         // in MaterialName.
-                        string RealPath = @"AccessoryFile\" + materialID + System.IO.Path.GetExtension(srcFilePath).ToLower();
+                        string relativePath = @"AccessoryFile\" + materialID + System.IO.Path.GetExtension(srcFilePath).ToLower();
                         // 上传文件
                         CompressAndProgressForm form = new CompressAndProgressForm();
-                        form.FileCopyStart(srcFilePath, realPath + @"\" + RealPath, "");
+                        form.FileCopyStart(srcFilePath, realPath + @"\" + relativePath, "");
                         // The row takes the new file only once it is copied.
-                        dr1["RealPath"] = RealPath;
-                        dr1["MaterialName"] = fileName;
+                        dr["RealPath"] = relativePath;
+                        dr["MaterialName"] = fileName;
                     }
                     catch (Exception ex)
                     {
@@ -334,7 +334,7 @@ namespace OBSARIO.Enterprise.UControl
                         // name is returned, so the editor is not marked as uploaded.
                         if (drs.Length == 0)
                         {
-                            proveMaterialTable.Rows.Remove(dr1);
+                            proveMaterialTable.Rows.Remove(dr);
                         }
                         return "";
                     }
@@ -386,11 +386,11 @@ namespace OBSARIO.Enterprise.UControl
             if (drs.Length > 0)
             {
                 DataRow dr = drs[0];
-                string FilePath = Convert.ToString(dr["RealPath"]);
-                if (System.IO.File.Exists(realPath + @"\" + FilePath))
+                string filePath = Convert.ToString(dr["RealPath"]);
+                if (System.IO.File.Exists(realPath + @"\" + filePath))
                 {
                     // 删除文件
-                    System.IO.File.Delete(realPath + @"\" + FilePath);
+                    System.IO.File.Delete(realPath + @"\" + filePath);
                 }
                 // AcceptChanges first makes the row Unchanged, so Delete marks it Deleted instead
                 // of dropping it. The owner then sees it as a deletion through GetChanges or
@@ -488,13 +488,13 @@ namespace OBSARIO.Enterprise.UControl
                     {
                         DataRow dr = drs[0];
                         string realPath = annexPath + string.Format(@"\annex\{0}", guidStr);
-                        string FilePath = Convert.ToString(dr["RealPath"]);
-                        string Path2 = realPath + @"\" + FilePath;
-                        if (System.IO.File.Exists(Path2))
+                        string filePath = Convert.ToString(dr["RealPath"]);
+                        string fullPath = realPath + @"\" + filePath;
+                        if (System.IO.File.Exists(fullPath))
                         {
                             // This opens the file with its registered shell handler. A missing
                             // file is ignored without a message, unlike download.
-                            System.Diagnostics.Process.Start(Path2);
+                            System.Diagnostics.Process.Start(fullPath);
                         }
                     }
                 }
