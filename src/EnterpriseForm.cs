@@ -188,7 +188,7 @@ namespace OBSARIO
             string wordTemp = "装备承制单位资格审查申请表.docx";  //固定文档模板
             string docTemp = Application.StartupPath + "\\Data\\Word\\" + wordTemp;
 
-            string pdfFilePath = string.Empty;
+            string wordFilePath = string.Empty;
 
             SaveFileDialog fileDialog = new SaveFileDialog();
             try
@@ -199,7 +199,7 @@ namespace OBSARIO
                 fileDialog.FileName = "申请表" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
                 if (fileDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    pdfFilePath = ExportWordFunc(docTemp, fileDialog.FileName, detailTables);
+                    wordFilePath = ExportWordFunc(docTemp, fileDialog.FileName, detailTables);
                     XtraMessageBox.Show("导出成功。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 } 
             }
@@ -520,37 +520,37 @@ namespace OBSARIO
             int dataTmp = dataTime.Month;
             // The tens digit of a month or day is at most 3. A tens digit of 1 writes only "十",
             // and a tens digit of 2 or 3 writes the digit followed by "十".
-            int baiFlag = dataTmp / 10;
-            if (baiFlag > 1)
+            int tens = dataTmp / 10;
+            if (tens > 1)
             {
-                stringBuilder.Append(down[baiFlag].ToString() + down[10]);
+                stringBuilder.Append(down[tens].ToString() + down[10]);
             }
-            else if (baiFlag > 0)
+            else if (tens > 0)
             {
                 stringBuilder.Append(down[10]);
             }
-            int geFlag = dataTmp % 10;
+            int units = dataTmp % 10;
             // A units digit of zero writes nothing, so 10 gives "十" rather than "十〇".
-            if (geFlag != 0)
+            if (units != 0)
             {
-                stringBuilder.Append(down[geFlag]);
+                stringBuilder.Append(down[units]);
             }
             stringBuilder.Append("月");
             //日的汉字化
             dataTmp = dataTime.Day;
-            baiFlag = dataTmp / 10;
-            if (baiFlag > 1)
+            tens = dataTmp / 10;
+            if (tens > 1)
             {
-                stringBuilder.Append(down[baiFlag].ToString() + down[10]);
+                stringBuilder.Append(down[tens].ToString() + down[10]);
             }
-            else if (baiFlag > 0)
+            else if (tens > 0)
             {
                 stringBuilder.Append(down[10]);
             }
-            geFlag = dataTmp % 10;
-            if (geFlag != 0)
+            units = dataTmp % 10;
+            if (units != 0)
             {
-                stringBuilder.Append(down[geFlag]);
+                stringBuilder.Append(down[units]);
             }
             stringBuilder.Append("日");
 
@@ -572,9 +572,9 @@ namespace OBSARIO
                 // An empty application date falls back to today. A non-empty value that is not a
                 // date makes Convert.ToDateTime throw, and the Word export stops with that
                 // message.
-                DateTime basicRow_sqrqTime = string.IsNullOrEmpty(Convert.ToString(basicRow["申请日期"])) ? DateTime.Now : Convert.ToDateTime(basicRow["申请日期"]);
-                string basicRow_sqrqTime_chineseNum = DateNumToChinese(basicRow_sqrqTime);
-                wordDocx.ReplaceText("#sqrq", basicRow_sqrqTime_chineseNum);
+                DateTime applyDate = string.IsNullOrEmpty(Convert.ToString(basicRow["申请日期"])) ? DateTime.Now : Convert.ToDateTime(basicRow["申请日期"]);
+                string applyDateText = DateNumToChinese(applyDate);
+                wordDocx.ReplaceText("#sqrq", applyDateText);
 
                 wordDocx.Bookmarks["申请单位全称表格"].SetText(Convert.ToString(basicRow["申请单位全称"]));
                 wordDocx.Bookmarks["申请单位代码表格"].SetText(Convert.ToString(basicRow["申请单位代号"]));
@@ -657,8 +657,8 @@ namespace OBSARIO
             if (table.Rows.Count > 0)
             {
                 #region  word导出之表格值
-                DataRow row2 = table.Rows[0];
-                wordDocx.Bookmarks["派驻的主要机构部门"].SetText(Convert.ToString(row2["派驻的主要机构部门"]));
+                DataRow row = table.Rows[0];
+                wordDocx.Bookmarks["派驻的主要机构部门"].SetText(Convert.ToString(row["派驻的主要机构部门"]));
                 #endregion               
             }
         }
@@ -699,8 +699,8 @@ namespace OBSARIO
             if (table.Rows.Count > 0)
             {
                 #region  Word导出之表格值
-                DataRow row2 = table.Rows[0];
-                wordDocx.Bookmarks["申请单位简介"].SetText(Convert.ToString(row2["申请单位简介"]));
+                DataRow row = table.Rows[0];
+                wordDocx.Bookmarks["申请单位简介"].SetText(Convert.ToString(row["申请单位简介"]));
                 #endregion
             }
         }
@@ -715,7 +715,7 @@ namespace OBSARIO
                 int rx1 = 0; int rx2 = 0; int rx3 = 0; int rx4 = 0;
 
                 #region word导出之表格内容
-                DataRow row2 = table.Rows[0];
+                DataRow row = table.Rows[0];
                 string[] valList = null;
                 string value = string.Empty;
 
@@ -723,7 +723,7 @@ namespace OBSARIO
                 // Each staff field is a comma list of four counts in bookmark order. A list with
                 // fewer than four parts is skipped, which leaves its bookmarks untouched and adds
                 // nothing to the totals.
-                value = Convert.ToString(row2["工程技术人员职称"]);
+                value = Convert.ToString(row["工程技术人员职称"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -746,7 +746,7 @@ namespace OBSARIO
                     rs += sumTemp;
                 }
 
-                value = Convert.ToString(row2["工程技术人员学历"]);
+                value = Convert.ToString(row["工程技术人员学历"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -765,7 +765,7 @@ namespace OBSARIO
                 #endregion
 
                 #region 处理glry
-                value = Convert.ToString(row2["管理人员职称"]);
+                value = Convert.ToString(row["管理人员职称"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -786,7 +786,7 @@ namespace OBSARIO
                     rs += sumTemp;
                 }
 
-                value = Convert.ToString(row2["管理人员学历"]);
+                value = Convert.ToString(row["管理人员学历"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -805,7 +805,7 @@ namespace OBSARIO
                 #endregion
 
                 #region 处理jljcry
-                value = Convert.ToString(row2["计量检测人员职称"]);
+                value = Convert.ToString(row["计量检测人员职称"]);
                 valList = value.Split(',');
 
                 if (valList.Length > 3)
@@ -827,7 +827,7 @@ namespace OBSARIO
                     rs += sumTemp;
                 }
 
-                value = Convert.ToString(row2["计量检测人员学历"]);
+                value = Convert.ToString(row["计量检测人员学历"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -846,7 +846,7 @@ namespace OBSARIO
                 #endregion
 
                 #region 处理技术工人
-                value = Convert.ToString(row2["技术工人职称"]);
+                value = Convert.ToString(row["技术工人职称"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -867,7 +867,7 @@ namespace OBSARIO
                     rs += sumTemp;
                 }
 
-                value = Convert.ToString(row2["技术工人学历"]);
+                value = Convert.ToString(row["技术工人学历"]);
                 valList = value.Split(',');
                 if (valList.Length > 3)
                 {
@@ -896,13 +896,13 @@ namespace OBSARIO
                 wordDocx.Bookmarks["合计本科"].SetText(rx2.ToString());//替换一个
                 wordDocx.Bookmarks["合计专科"].SetText(rx3.ToString());//替换一个
                 wordDocx.Bookmarks["合计学历其他"].SetText(rx4.ToString());//替换一个
-                wordDocx.Bookmarks["人力资源情况备注"].SetText(Convert.ToString(row2["人力资源备注"]));
-                wordDocx.Bookmarks["设施情况"].SetText(Convert.ToString(row2["设施情况"]));
-                wordDocx.Bookmarks["设备情况"].SetText(Convert.ToString(row2["设备情况"]));
-                wordDocx.Bookmarks["测量设备情况"].SetText(Convert.ToString(row2["测量设备情况"]));
-                wordDocx.Bookmarks["设备总数"].SetText(Convert.ToString(row2["设备总数"]));
-                wordDocx.Bookmarks["设备原值"].SetText(Convert.ToString(row2["设备原值"]));
-                wordDocx.Bookmarks["设备净值"].SetText(Convert.ToString(row2["设备净值"]));
+                wordDocx.Bookmarks["人力资源情况备注"].SetText(Convert.ToString(row["人力资源备注"]));
+                wordDocx.Bookmarks["设施情况"].SetText(Convert.ToString(row["设施情况"]));
+                wordDocx.Bookmarks["设备情况"].SetText(Convert.ToString(row["设备情况"]));
+                wordDocx.Bookmarks["测量设备情况"].SetText(Convert.ToString(row["测量设备情况"]));
+                wordDocx.Bookmarks["设备总数"].SetText(Convert.ToString(row["设备总数"]));
+                wordDocx.Bookmarks["设备原值"].SetText(Convert.ToString(row["设备原值"]));
+                wordDocx.Bookmarks["设备净值"].SetText(Convert.ToString(row["设备净值"]));
 
                 #endregion
             }
@@ -943,23 +943,23 @@ namespace OBSARIO
             if (table.Rows.Count > 0)
             {
                 #region word导出表格值
-                DataRow row2 = table.Rows[0];
+                DataRow row = table.Rows[0];
 
                 string value = string.Empty;
-                wordDocx.Bookmarks["最高管理者"].SetText(Convert.ToString(row2["最高管理者"]));
-                wordDocx.Bookmarks["管理者职务"].SetText(Convert.ToString(row2["管理者职务"]));
-                wordDocx.Bookmarks["管理者代表"].SetText(Convert.ToString(row2["管理者代表"]));
-                wordDocx.Bookmarks["代表职务"].SetText(Convert.ToString(row2["代表职务"]));
-                wordDocx.Bookmarks["质量管理部门"].SetText(Convert.ToString(row2["质量管理部门"]));
-                wordDocx.Bookmarks["质量负责人"].SetText(Convert.ToString(row2["质量负责人"]));
-                wordDocx.Bookmarks["质量联系电话"].SetText(Convert.ToString(row2["质量联系电话"]));
-                wordDocx.Bookmarks["质量传真"].SetText(Convert.ToString(row2["质量传真"]));
+                wordDocx.Bookmarks["最高管理者"].SetText(Convert.ToString(row["最高管理者"]));
+                wordDocx.Bookmarks["管理者职务"].SetText(Convert.ToString(row["管理者职务"]));
+                wordDocx.Bookmarks["管理者代表"].SetText(Convert.ToString(row["管理者代表"]));
+                wordDocx.Bookmarks["代表职务"].SetText(Convert.ToString(row["代表职务"]));
+                wordDocx.Bookmarks["质量管理部门"].SetText(Convert.ToString(row["质量管理部门"]));
+                wordDocx.Bookmarks["质量负责人"].SetText(Convert.ToString(row["质量负责人"]));
+                wordDocx.Bookmarks["质量联系电话"].SetText(Convert.ToString(row["质量联系电话"]));
+                wordDocx.Bookmarks["质量传真"].SetText(Convert.ToString(row["质量传真"]));
 
                 wordDocx.Bookmarks["GJB9001B"].SetText("□");  
                 wordDocx.Bookmarks["GJB9001C"].SetText("□");  
                 wordDocx.Bookmarks["GBT19001"].SetText("□");  
                 wordDocx.Bookmarks["GJB相关标准"].SetText("□"); 
-                value = Convert.ToString(row2["依据的标准"]);
+                value = Convert.ToString(row["依据的标准"]);
                 // Options 1 and 2 are exclusive here. If the value contains "1", option 2 is not
                 // checked. Options 3 and 4 are checked independently of the others.
                 if (value.Contains("1"))
@@ -979,46 +979,46 @@ namespace OBSARIO
                     wordDocx.Bookmarks["GJB相关标准"].SetText("■");  
                 }
                 
-                wordDocx.Bookmarks["质量运行体系情况"].SetText(Convert.ToString(row2["质量体系运行情况"]));
+                wordDocx.Bookmarks["质量运行体系情况"].SetText(Convert.ToString(row["质量体系运行情况"]));
                 wordDocx.Bookmarks["获得证书"].SetText("□");
                 wordDocx.Bookmarks["没获得证书"].SetText("□");
                 // "1" means a certificate was obtained and "2" means none was. Any other value
                 // leaves both boxes empty.
-                if (row2["是否曾获质量管理体系认证证书"].Equals("1"))
+                if (row["是否曾获质量管理体系认证证书"].Equals("1"))
                 {
                     wordDocx.Bookmarks["获得证书"].SetText("■");  
                 }
-                else if (row2["是否曾获质量管理体系认证证书"].Equals("2"))
+                else if (row["是否曾获质量管理体系认证证书"].Equals("2"))
                 {
                     wordDocx.Bookmarks["没获得证书"].SetText("■"); 
                 }
-                wordDocx.ReplaceText("#rzjgmc", Convert.ToString(row2["认证机构名称"]));
+                wordDocx.ReplaceText("#rzjgmc", Convert.ToString(row["认证机构名称"]));
                 wordDocx.Bookmarks["有效"].SetText("□");
                 wordDocx.Bookmarks["失效"].SetText("□");
-                if (row2["现管理体系认证证书状态是否有效"].Equals("1"))
+                if (row["现管理体系认证证书状态是否有效"].Equals("1"))
                 {
                     wordDocx.Bookmarks["有效"].SetText("■");
                 }
-                else if (row2["现管理体系认证证书状态是否有效"].Equals("2"))
+                else if (row["现管理体系认证证书状态是否有效"].Equals("2"))
                 {
                     wordDocx.Bookmarks["失效"].SetText("■");        
                 }
-                string restr1 = row2["是否暂停或撤销"].ToString();
+                string suspendState = row["是否暂停或撤销"].ToString();
                 wordDocx.Bookmarks["认证情况暂停"].SetText("□");
                 wordDocx.Bookmarks["认证情况撤销"].SetText("□");
-                if (restr1.Equals("1"))
+                if (suspendState.Equals("1"))
                 {
                     wordDocx.Bookmarks["认证情况暂停"].SetText("■");                    
                 }
-                else if (restr1.Equals("2"))
+                else if (suspendState.Equals("2"))
                 {
                     wordDocx.Bookmarks["认证情况撤销"].SetText("■");                    
                 }
                 // The year, month and day are filled only when a suspension or revocation state
                 // other than "0" or empty is set and a time is recorded.
-                if (restr1 != "0" && !string.IsNullOrEmpty(restr1) && !string.IsNullOrEmpty(Convert.ToString(row2["暂停或撤销时间"])))
+                if (suspendState != "0" && !string.IsNullOrEmpty(suspendState) && !string.IsNullOrEmpty(Convert.ToString(row["暂停或撤销时间"])))
                 {
-                    DateTime dateTime = Convert.ToDateTime(row2["暂停或撤销时间"]);
+                    DateTime dateTime = Convert.ToDateTime(row["暂停或撤销时间"]);
                     wordDocx.ReplaceText("#rzqkn", Convert.ToString(dateTime.Year));
                     wordDocx.ReplaceText("#rzqky", Convert.ToString(dateTime.Month));
                     wordDocx.ReplaceText("#rzqkr", Convert.ToString(dateTime.Day));
@@ -1031,10 +1031,10 @@ namespace OBSARIO
                     wordDocx.ReplaceText("#rzqky", Convert.ToString("    "));
                     wordDocx.ReplaceText("#rzqkr", Convert.ToString("    "));
                 }
-                wordDocx.Bookmarks["产品实现过程"].SetText(Convert.ToString(row2["产品实现过程"]));
-                wordDocx.Bookmarks["识别的外包过程"].SetText(Convert.ToString(row2["识别的外包过程"]));
-                wordDocx.Bookmarks["标准删减内容"].SetText(Convert.ToString(row2["标准删减内容"]));
-                wordDocx.Bookmarks["质量管理相关活动情况"].SetText(Convert.ToString(row2["质量管理相关活动情况"]));
+                wordDocx.Bookmarks["产品实现过程"].SetText(Convert.ToString(row["产品实现过程"]));
+                wordDocx.Bookmarks["识别的外包过程"].SetText(Convert.ToString(row["识别的外包过程"]));
+                wordDocx.Bookmarks["标准删减内容"].SetText(Convert.ToString(row["标准删减内容"]));
+                wordDocx.Bookmarks["质量管理相关活动情况"].SetText(Convert.ToString(row["质量管理相关活动情况"]));
                 #endregion
             }
         }
@@ -1044,36 +1044,36 @@ namespace OBSARIO
             if (table.Rows.Count > 0)
             {
                 #region word导出之表格值
-                DataRow finaceRow = table.Rows[0];
-                wordDocx.Bookmarks["注册资本"].SetText(Convert.ToString(finaceRow["注册资本"]));
-                wordDocx.Bookmarks["单位总收入"].SetText(Convert.ToString(finaceRow["单位总收入"]));
-                wordDocx.Bookmarks["资产总额"].SetText(Convert.ToString(finaceRow["资产总额"]));
-                wordDocx.Bookmarks["利润总额"].SetText(Convert.ToString(finaceRow["利润总额"]));
-                wordDocx.Bookmarks["固定资产原值"].SetText(Convert.ToString(finaceRow["固定资产原值"]));
-                wordDocx.Bookmarks["净利润"].SetText(Convert.ToString(finaceRow["净利润"]));
-                wordDocx.Bookmarks["科研生产用固定资产原值"].SetText(Convert.ToString(finaceRow["科研生产用固定资产原值"]));
-                wordDocx.Bookmarks["所得税"].SetText(Convert.ToString(finaceRow["所得税"]));
-                wordDocx.Bookmarks["科研生产用固定资产净值"].SetText(Convert.ToString(finaceRow["科研生产用固定资产净值"]));
-                wordDocx.Bookmarks["经营流量净额"].SetText(Convert.ToString(finaceRow["经营流量净额"]));
+                DataRow financeRow = table.Rows[0];
+                wordDocx.Bookmarks["注册资本"].SetText(Convert.ToString(financeRow["注册资本"]));
+                wordDocx.Bookmarks["单位总收入"].SetText(Convert.ToString(financeRow["单位总收入"]));
+                wordDocx.Bookmarks["资产总额"].SetText(Convert.ToString(financeRow["资产总额"]));
+                wordDocx.Bookmarks["利润总额"].SetText(Convert.ToString(financeRow["利润总额"]));
+                wordDocx.Bookmarks["固定资产原值"].SetText(Convert.ToString(financeRow["固定资产原值"]));
+                wordDocx.Bookmarks["净利润"].SetText(Convert.ToString(financeRow["净利润"]));
+                wordDocx.Bookmarks["科研生产用固定资产原值"].SetText(Convert.ToString(financeRow["科研生产用固定资产原值"]));
+                wordDocx.Bookmarks["所得税"].SetText(Convert.ToString(financeRow["所得税"]));
+                wordDocx.Bookmarks["科研生产用固定资产净值"].SetText(Convert.ToString(financeRow["科研生产用固定资产净值"]));
+                wordDocx.Bookmarks["经营流量净额"].SetText(Convert.ToString(financeRow["经营流量净额"]));
                 // The bookmark name and the column name differ here ("固定资产净值" and "固定资产净额"). Both
                 // must match their own source.
-                wordDocx.Bookmarks["固定资产净值"].SetText(Convert.ToString(finaceRow["固定资产净额"]));
-                wordDocx.Bookmarks["投资流量净额"].SetText(Convert.ToString(finaceRow["投资流量净额"]));
-                wordDocx.Bookmarks["流动资产"].SetText(Convert.ToString(finaceRow["流动资产"]));
-                wordDocx.Bookmarks["现金净增加额"].SetText(Convert.ToString(finaceRow["现金净增加额"]));
-                wordDocx.Bookmarks["实收资本"].SetText(Convert.ToString(finaceRow["实收资本"]));
-                wordDocx.Bookmarks["资产负债率"].SetText(Convert.ToString(finaceRow["资产负债率"]));
-                wordDocx.Bookmarks["国有资本"].SetText(Convert.ToString(finaceRow["国有资本"]));
-                wordDocx.Bookmarks["资本保值增值率"].SetText(Convert.ToString(finaceRow["资本保值增值率"]));
-                wordDocx.Bookmarks["法人资本"].SetText(Convert.ToString(finaceRow["法人资本"]));
-                wordDocx.Bookmarks["流动比率"].SetText(Convert.ToString(finaceRow["流动比率"]));
-                wordDocx.Bookmarks["个人资本"].SetText(Convert.ToString(finaceRow["个人资本"]));
-                wordDocx.Bookmarks["速动比率"].SetText(Convert.ToString(finaceRow["速动比率"]));
-                wordDocx.Bookmarks["外商资本"].SetText(Convert.ToString(finaceRow["外商资本"]));
-                wordDocx.Bookmarks["研发费投入"].SetText(Convert.ToString(finaceRow["研发费投入"]));
-                wordDocx.Bookmarks["财务管理情况"].SetText(Convert.ToString(finaceRow["财务管理情况"]));
-                wordDocx.Bookmarks["财务机构情况"].SetText(Convert.ToString(finaceRow["财务机构情况"]));
-                wordDocx.Bookmarks["财务备注"].SetText(Convert.ToString(finaceRow["财务备注"]));
+                wordDocx.Bookmarks["固定资产净值"].SetText(Convert.ToString(financeRow["固定资产净额"]));
+                wordDocx.Bookmarks["投资流量净额"].SetText(Convert.ToString(financeRow["投资流量净额"]));
+                wordDocx.Bookmarks["流动资产"].SetText(Convert.ToString(financeRow["流动资产"]));
+                wordDocx.Bookmarks["现金净增加额"].SetText(Convert.ToString(financeRow["现金净增加额"]));
+                wordDocx.Bookmarks["实收资本"].SetText(Convert.ToString(financeRow["实收资本"]));
+                wordDocx.Bookmarks["资产负债率"].SetText(Convert.ToString(financeRow["资产负债率"]));
+                wordDocx.Bookmarks["国有资本"].SetText(Convert.ToString(financeRow["国有资本"]));
+                wordDocx.Bookmarks["资本保值增值率"].SetText(Convert.ToString(financeRow["资本保值增值率"]));
+                wordDocx.Bookmarks["法人资本"].SetText(Convert.ToString(financeRow["法人资本"]));
+                wordDocx.Bookmarks["流动比率"].SetText(Convert.ToString(financeRow["流动比率"]));
+                wordDocx.Bookmarks["个人资本"].SetText(Convert.ToString(financeRow["个人资本"]));
+                wordDocx.Bookmarks["速动比率"].SetText(Convert.ToString(financeRow["速动比率"]));
+                wordDocx.Bookmarks["外商资本"].SetText(Convert.ToString(financeRow["外商资本"]));
+                wordDocx.Bookmarks["研发费投入"].SetText(Convert.ToString(financeRow["研发费投入"]));
+                wordDocx.Bookmarks["财务管理情况"].SetText(Convert.ToString(financeRow["财务管理情况"]));
+                wordDocx.Bookmarks["财务机构情况"].SetText(Convert.ToString(financeRow["财务机构情况"]));
+                wordDocx.Bookmarks["财务备注"].SetText(Convert.ToString(financeRow["财务备注"]));
                 #endregion               
             }
         }
@@ -1131,13 +1131,13 @@ namespace OBSARIO
         /// </summary>
         private int TextConvertToInt(string value)
         {
-            int num = 0;
-            bool res = int.TryParse(value, out num);
+            int number = 0;
+            bool res = int.TryParse(value, out number);
             if (!res)
             {
                 return 0;
             }
-            return num;
+            return number;
         }
         #endregion
         #endregion
@@ -1244,8 +1244,8 @@ namespace OBSARIO
                 {
                     Directory.Delete(pdfFilePath, true);
                 }
-                OBSARIO.Enterprise.UControl.CompressAndProgressForm partner = new OBSARIO.Enterprise.UControl.CompressAndProgressForm();
-                partner.ZipDecompressStart(fileDialog.FileName, enterprisePath, "");
+                OBSARIO.Enterprise.UControl.CompressAndProgressForm progressForm = new OBSARIO.Enterprise.UControl.CompressAndProgressForm();
+                progressForm.ZipDecompressStart(fileDialog.FileName, enterprisePath, "");
                 string dataFilePath = enterprisePath + "\\data.xml";
                 if (File.Exists(dataFilePath))
                 {
@@ -1328,8 +1328,8 @@ namespace OBSARIO
 
         private void barButtonItem关于_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            HelpForm helpF = new HelpForm();
-            helpF.Show();
+            HelpForm helpForm = new HelpForm();
+            helpForm.Show();
         }
     }
 }
