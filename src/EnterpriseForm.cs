@@ -442,7 +442,7 @@ namespace OBSARIO
                 }
                 doc.SaveAs(docSavePath);
             }
-            return docSavePath.ToString();
+            return docSavePath;
         }
 
         //数字日期转汉字,如"二〇一一年十月四日"
@@ -573,8 +573,7 @@ namespace OBSARIO
                 // date makes Convert.ToDateTime throw, and the Word export stops with that
                 // message.
                 DateTime applyDate = string.IsNullOrEmpty(Convert.ToString(basicRow["申请日期"])) ? DateTime.Now : Convert.ToDateTime(basicRow["申请日期"]);
-                string applyDateText = DateNumToChinese(applyDate);
-                wordDocx.ReplaceText("#sqrq", applyDateText);
+                wordDocx.ReplaceText("#sqrq", DateNumToChinese(applyDate));
 
                 wordDocx.Bookmarks["申请单位全称表格"].SetText(Convert.ToString(basicRow["申请单位全称"]));
                 wordDocx.Bookmarks["申请单位代码表格"].SetText(Convert.ToString(basicRow["申请单位代号"]));
@@ -742,7 +741,7 @@ namespace OBSARIO
                     // The row total is the sum of the four title counts, with non-numbers counted
                     // as 0. For example, "3,5,2,x" shows "x" in its cell but gives a total of 10.
                     int sumTemp = TextConvertToInt(valList[0]) + TextConvertToInt(valList[1]) + TextConvertToInt(valList[2]) + TextConvertToInt(valList[3]);
-                    wordDocx.Bookmarks["工程技术人员总数"].SetText((sumTemp).ToString());//替换一个
+                    wordDocx.Bookmarks["工程技术人员总数"].SetText(sumTemp.ToString());//替换一个
                     rs += sumTemp;
                 }
 
@@ -782,7 +781,7 @@ namespace OBSARIO
                     rs4 += TextConvertToInt(valList[3]);
 
                     int sumTemp = TextConvertToInt(valList[0]) + TextConvertToInt(valList[1]) + TextConvertToInt(valList[2]) + TextConvertToInt(valList[3]);
-                    wordDocx.Bookmarks["管理人员总数"].SetText((sumTemp).ToString());//替换一个
+                    wordDocx.Bookmarks["管理人员总数"].SetText(sumTemp.ToString());//替换一个
                     rs += sumTemp;
                 }
 
@@ -823,7 +822,7 @@ namespace OBSARIO
                     rs4 += TextConvertToInt(valList[3]);
 
                     int sumTemp = TextConvertToInt(valList[0]) + TextConvertToInt(valList[1]) + TextConvertToInt(valList[2]) + TextConvertToInt(valList[3]);
-                    wordDocx.Bookmarks["计量检测人员总数"].SetText((sumTemp).ToString());//替换一个
+                    wordDocx.Bookmarks["计量检测人员总数"].SetText(sumTemp.ToString());//替换一个
                     rs += sumTemp;
                 }
 
@@ -863,7 +862,7 @@ namespace OBSARIO
                     rs4 += TextConvertToInt(valList[3]);
 
                     int sumTemp = TextConvertToInt(valList[0]) + TextConvertToInt(valList[1]) + TextConvertToInt(valList[2]) + TextConvertToInt(valList[3]);
-                    wordDocx.Bookmarks["技术工人总数"].SetText((sumTemp).ToString());//替换一个
+                    wordDocx.Bookmarks["技术工人总数"].SetText(sumTemp.ToString());//替换一个
                     rs += sumTemp;
                 }
 
@@ -887,7 +886,7 @@ namespace OBSARIO
 
                 // The totals are written even when every group was skipped, and in that case they
                 // all show 0.
-                wordDocx.Bookmarks["合计总数"].SetText((rs).ToString());//替换一个
+                wordDocx.Bookmarks["合计总数"].SetText(rs.ToString());//替换一个
                 wordDocx.Bookmarks["合计高级"].SetText(rs1.ToString());//替换一个
                 wordDocx.Bookmarks["合计中级"].SetText(rs2.ToString());//替换一个
                 wordDocx.Bookmarks["合计初级"].SetText(rs3.ToString());//替换一个
@@ -1027,9 +1026,9 @@ namespace OBSARIO
                 {
                     // The blank runs keep the underscored gaps of the printed date about the same
                     // width when no date applies.
-                    wordDocx.ReplaceText("#rzqkn", Convert.ToString("      "));
-                    wordDocx.ReplaceText("#rzqky", Convert.ToString("    "));
-                    wordDocx.ReplaceText("#rzqkr", Convert.ToString("    "));
+                    wordDocx.ReplaceText("#rzqkn", "      ");
+                    wordDocx.ReplaceText("#rzqky", "    ");
+                    wordDocx.ReplaceText("#rzqkr", "    ");
                 }
                 wordDocx.Bookmarks["产品实现过程"].SetText(Convert.ToString(row["产品实现过程"]));
                 wordDocx.Bookmarks["识别的外包过程"].SetText(Convert.ToString(row["识别的外包过程"]));
@@ -1132,8 +1131,7 @@ namespace OBSARIO
         private int TextConvertToInt(string value)
         {
             int number = 0;
-            bool res = int.TryParse(value, out number);
-            if (!res)
+            if (!int.TryParse(value, out number))
             {
                 return 0;
             }
