@@ -59,7 +59,7 @@ namespace OBSARIO
             /// DLC现场审查系统
             /// </summary>
             AcceptAudit3
-        };
+        }
         
         /// <summary>
         /// 获取程序图标
